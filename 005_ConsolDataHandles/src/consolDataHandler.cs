@@ -1,0 +1,102 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace ConsolDataHandles
+{
+    public class consolDataHandler : MarshalByRefObject
+    {
+        public const string strCon = @"Data Source = ""203.0.113.10,7002""; Initial Catalog=consolDB; Persist Security Info=True; User ID=<db-user>; Password=<db-password>";
+
+        public const string strFtp = @"ftp://203.0.113.10/Consol/";
+
+        public consolDataHandler()
+		{
+            
+		}
+		
+
+		~consolDataHandler()
+		{
+		}
+        
+        public int ExecuteNonQuery(string strQuery)
+        {
+            int iRet = 0;
+            if (string.IsNullOrEmpty(strQuery))
+                return iRet;
+
+            
+            SqlConnection conn      = new SqlConnection();
+            try
+            {
+               
+                if ((conn.State & ConnectionState.Open) != ConnectionState.Open)
+                {
+                    conn.ConnectionString = strCon;
+                    conn.Open();
+                }
+
+                SqlCommand command = new SqlCommand(strQuery, conn);
+                command.CommandType = CommandType.Text;
+                command.CommandTimeout = 100;
+                   
+                iRet = command.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+                if ((conn.State & ConnectionState.Open) == ConnectionState.Open)
+                    conn.Close();
+                    
+            }
+
+            return iRet;
+        }
+
+        public int ExecuteNonQueryReturn(string strQuery)
+        {
+            int iRet = 0;
+            if ((strQuery == null) || (string.IsNullOrEmpty(strQuery)))
+                return 0;
+
+
+            SqlConnection conn = new SqlConnection();
+            try
+            {
+
+                if ((conn.State & ConnectionState.Open) != ConnectionState.Open)
+                {
+                    conn.ConnectionString = strCon;
+                    conn.Open();
+                }
+
+                SqlCommand command = new SqlCommand(strQuery, conn);
+                command.CommandType = CommandType.Text;
+                command.CommandTimeout = 100;
+
+                SqlParameter pRet   = command.Parameters.Add("@wID", SqlDbType.Int);
+                pRet.Direction       = ParameterDirection.Output;
+
+                iRet = command.ExecuteNonQuery();
+                if (iRet == 1)
+                    iRet = (int)pRet.Value;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+                if ((conn.State & ConnectionState.Open) == ConnectionState.Open)
+                    conn.Close();
+
+            }
+
+            return iRet;
+        }
+    }
+}
