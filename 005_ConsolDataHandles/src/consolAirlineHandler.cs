@@ -136,7 +136,7 @@ namespace ConsolDataHandles
             {
                 if ((conn.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    conn.ConnectionString = @"Data Source = ""203.0.113.10,7002""; Initial Catalog=consolDB; Persist Security Info=True; User ID=<db-user>; Password=<db-password>";
+                    conn.ConnectionString = DBSetting.conString;
                     conn.Open();
                 }
                 SqlCommand cmd = new SqlCommand(strQuery + strSelectQuery, conn);
@@ -167,7 +167,7 @@ namespace ConsolDataHandles
             {
                 if ((conn.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    conn.ConnectionString = @"Data Source = ""203.0.113.10,7002""; Initial Catalog=consolDB; Persist Security Info=True; User ID=<db-user>; Password=<db-password>";
+                    conn.ConnectionString = DBSetting.conString;
                     conn.Open();
                 }
                 SqlCommand cmd = new SqlCommand(strQuery + strSelectQuery, conn);

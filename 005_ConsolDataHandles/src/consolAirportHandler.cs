@@ -134,7 +134,7 @@ namespace ConsolDataHandles
                 // Database
                 if (conSql.State.Equals(ConnectionState.Open) == false)
                 {
-                    conSql.ConnectionString = "Data Source = \"203.0.113.10,7002\"; Initial Catalog=consolDB; Persist Security Info=True; User ID=<db_user>; Password=<db_password>";
+                    conSql.ConnectionString = DBSetting.conString;
                     conSql.Open();
                 }
 
@@ -168,7 +168,7 @@ namespace ConsolDataHandles
                 // Database
                 if (conSql.State.Equals(ConnectionState.Open) == false)
                 {
-                    conSql.ConnectionString = "Data Source = \"203.0.113.10,7002\"; Initial Catalog=consolDB; Persist Security Info=True; User ID=<db_user>; Password=<db_password>";
+                    conSql.ConnectionString = DBSetting.conString;
                     conSql.Open();
                 }
 

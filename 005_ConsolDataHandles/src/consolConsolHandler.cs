@@ -11,7 +11,7 @@ namespace ConsolDataHandles
 		// DB control class
 		private consolDataHandler DBHandle = new consolDataHandler();
 		private string strQuery = string.Format("SELECT * FROM consol_consol_tbl "); 
-		private const string strConnection = "Data Source = \"203.0.113.10,7002\"; Initial Catalog=consolDB; Persist Security Info=True; User ID=<db_user>; Password=<db_password>";
+		private static readonly string strConnection = DBSetting.conString;
 
 
         public consolConsolHandler()

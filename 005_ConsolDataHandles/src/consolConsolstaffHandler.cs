@@ -170,7 +170,7 @@ strSql = "UPDATE consol_consolstaff_tbl SET "
             {
                 if ((sqlcon.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    sqlcon.ConnectionString = "Data Source = \"203.0.113.10,7002\"; Initial Catalog=consolDB; Persist Security Info=True; User ID=<db_user>; Password=<db_password>";
+                    sqlcon.ConnectionString = DBSetting.conString;
                     sqlcon.Open();
                 }
 
@@ -210,7 +210,7 @@ strSql = "UPDATE consol_consolstaff_tbl SET "
             {
                 if ((sqlcon.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    sqlcon.ConnectionString = "Data Source = \"203.0.113.10,7002\"; Initial Catalog=consolDB; Persist Security Info=True; User ID=<db_user>; Password=<db_password>";
+                    sqlcon.ConnectionString = DBSetting.conString;
                     sqlcon.Open();
                 }
 

@@ -6,9 +6,11 @@ namespace ConsolDataHandles
 {
     public class consolDataHandler : MarshalByRefObject
     {
-        public const string strCon = @"Data Source = ""203.0.113.10,7002""; Initial Catalog=consolDB; Persist Security Info=True; User ID=<db-user>; Password=<db-password>";
+        public static readonly string strCon = DBSetting.conString;
 
-        public const string strFtp = @"ftp://203.0.113.10/Consol/";
+        public static readonly string consolConn = strCon;
+
+        public static readonly string strFtp = DBSetting.ftpUrl;
 
         public consolDataHandler()
 		{

@@ -152,7 +152,7 @@ strSql = "UPDATE consol_file_tbl SET "
             {
                 if ((sqlcon.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    sqlcon.ConnectionString = "Data Source = \"203.0.113.10,7002\"; Initial Catalog=consolDB; Persist Security Info=True; User ID=<db_user>; Password=<db_password>";
+                    sqlcon.ConnectionString = DBSetting.conString;
                     sqlcon.Open();
                 }
 
@@ -192,7 +192,7 @@ strSql = "UPDATE consol_file_tbl SET "
             {
                 if ((sqlcon.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    sqlcon.ConnectionString = "Data Source = \"203.0.113.10,7002\"; Initial Catalog=consolDB; Persist Security Info=True; User ID=<db_user>; Password=<db_password>";
+                    sqlcon.ConnectionString = DBSetting.conString;
                     sqlcon.Open();
                 }
 

@@ -211,7 +211,7 @@ namespace ConsolDataHandles
             {
                 if ((DBDataConnection.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    DBDataConnection.ConnectionString = "Data Source = \"203.0.113.10,7002\"; Initial Catalog=consolDB; Persist Security Info=True; User ID=<db_user>; Password=<db_password>";
+                    DBDataConnection.ConnectionString = DBSetting.conString;
                     DBDataConnection.Open();
                 }
 
@@ -247,7 +247,7 @@ namespace ConsolDataHandles
             {
                 if ((DBDataConnection.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    DBDataConnection.ConnectionString = "Data Source = \"203.0.113.10,7002\"; Initial Catalog=consolDB; Persist Security Info=True; User ID=<db_user>; Password=<db_password>";
+                    DBDataConnection.ConnectionString = DBSetting.conString;
                     DBDataConnection.Open();
                 }
 

@@ -1,0 +1,10 @@
+#!/bin/bash
+# Builds the solution, starts the services (services.sh) and runs every test under Mono and Xvfb.
+set -e
+cd "$(dirname "$0")"
+dotnet build SynoRex.slnx -nologo -v q
+[ -x ./services.sh ] && ./services.sh start
+export MONO_IOMAP=all
+xvfb-run -a -s "-screen 0 1280x1024x24" mono \
+  "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+  tests/bin/Debug/Tests.dll -noshadow "$@"
