@@ -3,35 +3,6 @@ using System.Data.SqlClient;
 
 namespace BelteTra
 {
-	/// <summary>
-	/// One forwarding system as listed in TBL_FIS. use_yn is true only when the stored flag is
-	/// exactly "Y".
-	/// </summary>
-	public struct FISINFO
-	{
-		public string	fis_code;
-		public string	fis_name;
-		public string	manufacture;
-		public string	fis_version;
-		public string	remark;
-		public bool		use_yn;
-	}
-
-	/// <summary>
-	/// One length limit for a field of a forwarding system. seq is the row key used by
-	/// updateFISLimit. The numeric members read as 0 when the stored value is NULL or not a number.
-	/// </summary>
-	public struct FISLIMIT
-	{
-		public long		seq;
-		public string	fis_code;
-		public int		hook_type;
-		public string	field_name;
-		public int		limit_type;
-		public int		item_idx;
-		public long		limit_length;
-		public string	remark;
-	}
 	public partial class RemotingClass 
 	{
 		public bool getFISData(string fcode, ref FISDATA fd, ref string msg)

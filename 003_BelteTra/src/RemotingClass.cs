@@ -7,10 +7,10 @@ using System.Security.Cryptography;
 
 namespace BelteTra
 {
-	public class RemotingClass: MarshalByRefObject, IBroadcaster
+	public partial class RemotingClass: MarshalByRefObject, IBroadcaster
 	{
 		private string err_msg = null;
-        private string m_strCon = "packet size=4096;user id=YOUR_DB_USER;data source=db.example,7002;persist security info=True;initial catalog=BLHUBNEW;password=YOUR_DB_PASSWORD";
+        private string m_strCon = System.Configuration.ConfigurationManager.ConnectionStrings["BLHUBNEW"].ConnectionString;
         
         // 트랜잭션 : Connection & Transaction
         private SqlConnection conTran = null;
@@ -690,7 +690,7 @@ namespace BelteTra
                 
                 arrCNTR = new ArrayList();
                 tmpStr = "";
-                result = selectCNTR(from_srseq, ref arrCNTR, out tmpStr);
+                result = selectCNTR(from_srseq, ref arrCNTR, ref tmpStr);
 				if (!result)
 				{
 					throw new Exception(tmpStr);
@@ -710,13 +710,13 @@ namespace BelteTra
                 // Shipper List를 복사
                 arrCNTR = new ArrayList();
                 tmpStr = "";
-                result = selectAShipperList(from_srseq, ref arrCNTR, out tmpStr);
+                result = selectAShipperList(from_srseq, ref arrCNTR, ref tmpStr);
 				if (!result)
 				{
 					throw new Exception(tmpStr);
 				}
 
-                result = makeNewAShipperListNOTA(to_srseq, arrCNTR, out tmpStr);
+                result = makeNewAShipperListNOTA(to_srseq, arrCNTR, ref tmpStr);
 				if (!result)
 				{
 					throw new Exception(tmpStr);
