@@ -200,7 +200,7 @@ namespace truckingDataHandles
             {
                 if ((iConnect.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    iConnect.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+                    iConnect.ConnectionString = truckingDataHandler.strCon;
                     iConnect.Open();
                 }
 
@@ -242,7 +242,7 @@ namespace truckingDataHandles
             {
                 if ((iConnect.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    iConnect.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+                    iConnect.ConnectionString = truckingDataHandler.strCon;
                     iConnect.Open();
                 }
 

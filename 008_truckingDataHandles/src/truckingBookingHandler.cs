@@ -257,7 +257,7 @@ namespace truckingDataHandles
             {
                 if ((pConnection.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    pConnection.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=YOUR_DB_USER;Password=YOUR_DB_PASSWORD";
+                    pConnection.ConnectionString = truckingDataHandler.strCon;
                     pConnection.Open();
                 }
 
@@ -304,7 +304,7 @@ namespace truckingDataHandles
             {
                 if ((pConnection.State & ConnectionState.Open) != ConnectionState.Open)
                 {
-                    pConnection.ConnectionString = "Data Source=\"203.0.113.10,7002\"; Initial Catalog=trucking2DB;Persist Security Info=True;User ID=YOUR_DB_USER;Password=YOUR_DB_PASSWORD";
+                    pConnection.ConnectionString = truckingDataHandler.strCon;
                     pConnection.Open();
                 }
 
