@@ -26,8 +26,7 @@ wait_for() {   # port, name
   echo "$2 did not start on port $1 (see run/)" >&2; return 1
 }
 
-mariadb_start() {
-  listening 3307 && return 0
+mariadb_start() {   # (a MariaDB already on port 3307, say another checkout's, is used as it is)
   mkdir -p "$MDB"
   cat > "$MDB/my.cnf" <<EOF
 [client]
@@ -47,6 +46,7 @@ collation-server=utf8mb4_unicode_ci
 sql_mode=STRICT_TRANS_TABLES,NO_ENGINE_SUBSTITUTION
 skip-log-bin
 EOF
+  listening 3307 && return 0
   if [ ! -d "$MDB/data/mysql" ]; then
     mariadb-install-db --defaults-file="$MDB/my.cnf" --user="$(id -un)" \
       --auth-root-authentication-method=normal --skip-test-db > "$MDB/install.log" 2>&1
@@ -64,7 +64,10 @@ databases_load() {
     [ -n "$($SQL -N -e "SHOW DATABASES LIKE '${name,,}'")" ] && continue
     echo "loading $name"
     $SQL -e "CREATE DATABASE \`$name\`"
-    for f in ${files//,/ }; do [ -f "$f" ] && $SQL "$name" < "$f"; done
+    for f in ${files//,/ }; do
+      [ -f "$f" ] || continue
+      $SQL "$name" < "$f" || { $SQL -e "DROP DATABASE \`$name\`"; echo "$f did not load" >&2; exit 1; }
+    done
   done
 }
 

@@ -5,12 +5,14 @@
 // (services.sh passes Server=127.0.0.1;Port=3307;User ID=root).
 //
 //  - PRELOGIN: encryption not supported. LOGIN7: any user and password; Initial Catalog names the
-//    MariaDB database (consolDB, trucking2DB, BLHUBNEW).
+//    MariaDB database (consolDB, trucking2DB, BLHUBNEW). The session collation is Korean_Wansung_CI_AS,
+//    so varchar parameters arrive in code page 949.
 //  - SQL batches and sp_executesql RPCs (parameterised text): translated by Translate.cs.
 //  - Stored procedures called by RPC name run as MariaDB procedures of the same name (a schema or
 //    [brackets] in the name are dropped). A TDS parameter @x maps to the procedure parameter named
 //    x or p_x (case-insensitive), whatever its place; the CALL lists the arguments in the order of
-//    information_schema.PARAMETERS and passes NULL for a parameter the caller left out. OUT and INOUT
+//    information_schema.PARAMETERS and passes NULL for a parameter the caller left out (inside a
+//    MariaDB procedure a parameter hides a column of the same name: name it p_x). OUT and INOUT
 //    parameters come back as RETURNVALUE tokens in the type the caller declared. Each result set the
 //    procedure SELECTs comes back as a result set, in order; no RETURN value is kept (status 0).
 //  - Transaction-manager requests begin, commit and roll back a MariaDB transaction on the session.
@@ -151,10 +153,10 @@ namespace SqlServerStandIn
             return packetSize;
         }
 
+        // A pooled connection taken again: its open transaction, if any, ends.
         void Reset()
         {
             if (transaction != 0) { Exec("ROLLBACK"); transaction = 0; }
-            if (db != null && db.Database != catalog) db.ChangeDatabase(catalog);
         }
 
         void Exec(string sql) { using var cmd = new MySqlCommand(sql, db); cmd.ExecuteNonQuery(); }
@@ -295,6 +297,7 @@ namespace SqlServerStandIn
                 {
                     o.Buffer.SetLength(start);
                     o.Buffer.Position = start;
+                    Console.Error.WriteLine(e.Message + "\n  in: " + st.Sql);
                     if (e is MySqlException m) o.Error(m.Number, m.Message);
                     else o.Error(50000, e.Message);
                     return false;
