@@ -36,7 +36,7 @@ namespace AutoUpdate {
 
         private void FormInitialize() {
             try {
-                Load    += new EventHandler(AutoManagerForm_Load);
+                Shown   += new EventHandler(AutoManagerForm_Load);
             }
             catch(Exception ex) {
                 MessageBox.Show(ex.Message);
@@ -66,7 +66,7 @@ namespace AutoUpdate {
             }
 
             try {
-                Process.Start(Application.StartupPath + strExeName);
+                Process.Start(Path.GetFullPath(Application.StartupPath + strExeName));
                 bolProcessStart = true;
             } catch(Exception ex) {
                 ctlDownLoad.SetStatus(ex.Message);
@@ -251,7 +251,7 @@ namespace AutoUpdate {
 
         private static bool IsUnderDirectory(string baseDir, string path) {
             if(string.IsNullOrEmpty(baseDir)) return false;
-            string fullBase = Path.GetFullPath(baseDir).TrimEnd('\\') + @"\";
+            string fullBase = Path.GetFullPath(baseDir.TrimEnd('\\') + @"\");
             string fullPath = Path.GetFullPath(path);
             return fullPath.StartsWith(fullBase, StringComparison.OrdinalIgnoreCase)
                    && fullPath.Length > fullBase.Length;
