@@ -174,10 +174,10 @@ INSERT INTO trucking_booking_tbl (trucking_booking_fkey_car, trucking_booking_st
   trucking_booking_fkey_agent, trucking_booking_inout, trucking_booking_fkey_customer, trucking_booking_fkey_aplace, trucking_booking_fkey_bplace,
   trucking_booking_pickupestdate, trucking_booking_pickupesttime, trucking_booking_arriveestdate, trucking_booking_arriveesttime,
   trucking_booking_estpcs, trucking_booking_estkgs, trucking_booking_realpcs, trucking_booking_realkgs,
-  trucking_booking_pickuprealdate, trucking_booking_pickuprealtime, trucking_booking_fkey_agentstaff) VALUES
+  trucking_booking_pickuprealdate, trucking_booking_pickuprealtime, trucking_booking_fkey_agentstaff, trucking_booking_fkey_resulttrans, trucking_booking_fkey_resultcar) VALUES
   (1, '픽업', DATE_FORMAT(CURDATE(), '%Y-%m-%d'), 0, 1, '항공수출', 1, 2, 1,
    DATE_FORMAT(CURDATE(), '%Y-%m-%d'), '09:00', DATE_FORMAT(CURDATE(), '%Y-%m-%d'), '14:00', 10, 1250.5, 10, 1250.5,
-   DATE_FORMAT(CURDATE(), '%Y-%m-%d'), '10:30', 1),
+   DATE_FORMAT(CURDATE(), '%Y-%m-%d'), '10:30', 1, 1, 1),
   (0, '배차', DATE_FORMAT(CURDATE(), '%Y-%m-%d'), 1, 1, '항공수입', 1, 1, 2,
    DATE_FORMAT(CURDATE(), '%Y-%m-%d'), '15:00', DATE_FORMAT(CURDATE(), '%Y-%m-%d'), '18:00', 4, 300, 0, 0,
-   DATE_FORMAT(CURDATE(), '%Y-%m-%d'), '', 1);
+   DATE_FORMAT(CURDATE(), '%Y-%m-%d'), '', 1, 0, 0);
