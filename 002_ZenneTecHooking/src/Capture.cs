@@ -2461,6 +2461,7 @@ namespace ZenneTec.Hooking
 						{
 							wi2.ChildTree = arr2;
 							arr.Add(wi2);
+							break;
 						}
 					}
 				}
