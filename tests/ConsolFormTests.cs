@@ -110,7 +110,8 @@ namespace Tests
                 Assert.Equal("Doc", grid.Rows[1].Cells[0].Value);
                 Assert.Equal("1,500", Find<Control>(form, "numTotal").Text);
                 Assert.False(Find<Button>(form, "btnSave").Visible);
-                Assert.True(grid.Columns[0].ReadOnly && grid.Columns[1].ReadOnly);
+                grid.CurrentCell = grid.Rows[0].Cells[1];
+                Assert.False(grid.BeginEdit(true));
             }
         }
     }

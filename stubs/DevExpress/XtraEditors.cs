@@ -1,7 +1,8 @@
 // Stand-in for the DevExpress WinForms suite (not served by any package registry), written from
 // the project's callers: the form and editor controls, each on the nearest Windows Forms control.
-// Text editors are TextBoxes (ButtonEdit adds its buttons, DateEdit and ComboBoxEdit drop down a
-// calendar or a list); SpinEdit holds a decimal shown through its display format.
+// Text editors are TextBoxes; ButtonEdit is a TextBox with buttons beside it (DateEdit and
+// ComboBoxEdit drop down a calendar or a list); SpinEdit holds a decimal shown through its display
+// format.
 using System;
 using System.Drawing;
 using System.Globalization;
@@ -43,9 +44,12 @@ namespace DevExpress.XtraEditors
         private readonly RepositoryItemTextEdit properties;
         private bool updating;
 
-        public TextEdit()
+        public TextEdit() : this(null) { }
+
+        /// <summary>An editor working to settings it shares with its owner (a ButtonEdit).</summary>
+        internal TextEdit(RepositoryItemTextEdit shared)
         {
-            properties = CreateProperties();
+            properties = shared ?? CreateProperties();
             properties.Changed = ApplyProperties;
             ApplyProperties();
         }
@@ -123,28 +127,80 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A text editor with buttons at its right end (ButtonPressed on press, ButtonClick on click).</summary>
-    public class ButtonEdit : TextEdit
+    /// <summary>
+    /// A text box with buttons at its right end; clicking one raises ButtonClick.
+    /// EditValue is its text; with the text editor disabled a click on the text works as the first button.
+    /// </summary>
+    public class ButtonEdit : UserControl
     {
+        private readonly RepositoryItemButtonEdit properties;
+        internal readonly TextEdit Editor;
+        private bool updating;
         private ToolStripDropDown popup;
 
-        internal override RepositoryItemTextEdit CreateProperties() { return new RepositoryItemButtonEdit(); }
+        public ButtonEdit()
+        {
+            properties = CreateProperties();
+            Editor = new TextEdit(properties) { Dock = DockStyle.Fill, AutoSize = false };
+            Editor.TextChanged += (s, e) =>
+            {
+                OnTextChanged(e);
+                if (!updating) TextEdited();
+            };
+            Editor.Click += (s, e) => OnClick(e);
+            Controls.Add(Editor);
+            properties.Changed = ApplyProperties;
+            ApplyProperties();
+        }
 
-        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
+        internal virtual RepositoryItemButtonEdit CreateProperties() { return new RepositoryItemButtonEdit(); }
+
+        public RepositoryItemButtonEdit Properties { get { return properties; } }
+
+        public new BorderStyles BorderStyle { get; set; }
+
+        public bool EnterMoveNextControl
+        {
+            get { return Editor.EnterMoveNextControl; }
+            set { Editor.EnterMoveNextControl = value; }
+        }
+
+        public override string Text
+        {
+            get { return Editor.Text; }
+            set { Editor.Text = value; }
+        }
 
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
+        public event EventHandler EditValueChanged;
 
-        internal override void ApplyProperties()
+        public virtual object EditValue
         {
-            base.ApplyProperties();
-            ReadOnly = Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard;
-            Controls.Clear();
-            foreach (EditorButton b in Properties.Buttons.Reverse())
+            get { return Text; }
+            set { Text = Convert.ToString(value); }
+        }
+
+        internal void ShowText(string text)
+        {
+            updating = true;
+            try { Editor.Text = text; }
+            finally { updating = false; }
+        }
+
+        internal void RaiseEditValueChanged() { EditValueChanged?.Invoke(this, EventArgs.Empty); }
+
+        internal virtual void TextEdited() { RaiseEditValueChanged(); }
+
+        private void ApplyProperties()
+        {
+            Editor.ApplyProperties();
+            Editor.AutoSize = false;
+            Editor.ReadOnly = properties.ReadOnly || properties.TextEditStyle != TextEditStyles.Standard;
+            foreach (Control c in Controls.OfType<Button>().ToList()) Controls.Remove(c);
+            foreach (EditorButton b in properties.Buttons)
             {
                 EditorButton kind = b;
-                Button button = new Button { Text = b.Glyph, Dock = DockStyle.Right, Width = 22, TabStop = false, Cursor = Cursors.Default, Enabled = !Properties.ReadOnly };
-                button.MouseDown += (s, e) => ButtonPressed?.Invoke(this, new ButtonPressedEventArgs());
+                Button button = new Button { Text = b.Glyph, Dock = DockStyle.Right, Width = 20, TabStop = false, Padding = Padding.Empty, Enabled = !properties.ReadOnly };
                 button.Click += (s, e) => OnButtonClick(kind);
                 Controls.Add(button);
             }
@@ -155,19 +211,24 @@ namespace DevExpress.XtraEditors
             ButtonClick?.Invoke(this, new ButtonPressedEventArgs());
         }
 
-        /// <summary>With the text editor disabled, a click on the text works as the first button.</summary>
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
-            if (Properties.TextEditStyle != TextEditStyles.Standard && !Properties.ReadOnly && Properties.Buttons.Count > 0)
-                OnButtonClick(Properties.Buttons[0]);
+            if (properties.TextEditStyle != TextEditStyles.Standard && !properties.ReadOnly && properties.Buttons.Count > 0)
+                OnButtonClick(properties.Buttons[0]);
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            Editor.Focus();
         }
 
         /// <summary>Drops the content down under the editor.</summary>
         internal void ShowPopup(Control content)
         {
             popup = new ToolStripDropDown { Padding = Padding.Empty };
-            popup.Items.Add(new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size });
+            popup.Items.Add(new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty });
             popup.Show(this, new Point(0, Height));
         }
 
@@ -183,7 +244,7 @@ namespace DevExpress.XtraEditors
     {
         private object value;
 
-        internal override RepositoryItemTextEdit CreateProperties() { return new RepositoryItemDateEdit(); }
+        internal override RepositoryItemButtonEdit CreateProperties() { return new RepositoryItemDateEdit(); }
 
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
 
@@ -227,7 +288,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A text editor whose Combo button drops down Properties.Items; a chosen item becomes the text.</summary>
     public class ComboBoxEdit : ButtonEdit
     {
-        internal override RepositoryItemTextEdit CreateProperties() { return new RepositoryItemComboBox(); }
+        internal override RepositoryItemButtonEdit CreateProperties() { return new RepositoryItemComboBox(); }
 
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)base.Properties; } }
 
@@ -280,7 +341,7 @@ namespace DevExpress.XtraEditors
         internal override void ApplyProperties()
         {
             base.ApplyProperties();
-            if (Properties != null && !Focused) ShowValue();
+            if (!Focused) ShowValue();
         }
 
         internal override void TextEdited()

@@ -26,12 +26,16 @@ namespace DevExpress.XtraGrid
     /// or a BindingSource) in unbound DataGridView rows, each row holding its data object in Tag.
     /// Edits are written back to the data object; a list that reports changes is shown again when
     /// it changes. Under the view's NewItemRowPosition.Bottom an empty last row adds a new data row
-    /// (AddNew, InitNewRow, then the typed value) when a value is typed into it.
+    /// (AddNew, InitNewRow, then the typed value) when a value is typed into it. Under
+    /// ShowAutoFilterRow a first row takes text that the column's values must begin with.
+    /// A row handle counts the data rows shown; the filter and new-item rows have negative ones.
     /// </summary>
     public class GridControl : DataGridView
     {
         internal const int InvalidRowHandle = int.MinValue;
         internal const int NewItemRowHandle = int.MinValue + 1;
+        internal const int AutoFilterRowHandle = int.MinValue + 2;
+        private static readonly object FilterRow = new object();
 
         private BaseView mainView;
         private object source;
@@ -40,6 +44,7 @@ namespace DevExpress.XtraGrid
         private PropertyDescriptorCollection props;
         private bool refreshing;
         private int focusedHandle = InvalidRowHandle;
+        private readonly Dictionary<string, string> filters = new Dictionary<string, string>();
 
         public GridControl()
         {
@@ -83,6 +88,12 @@ namespace DevExpress.XtraGrid
 
         private GridView Grid { get { return mainView as GridView; } }
 
+        /// <summary>The number of rows before the data rows: the auto-filter row.</summary>
+        private int First
+        {
+            get { return Grid != null && Grid.OptionsView.ShowAutoFilterRow ? 1 : 0; }
+        }
+
         private bool ShowsNewItemRow
         {
             get { return Grid != null && Grid.OptionsView.NewItemRowPosition == NewItemRowPosition.Bottom && (list as IBindingList)?.AllowNew == true; }
@@ -123,7 +134,11 @@ namespace DevExpress.XtraGrid
                 foreach (DataGridViewRow row in Rows)
                     if (row.Tag == list[e.NewIndex]) ShowRow(row);
             }
-            else if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged) ViewChanged();
+            else if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+            {
+                ReadProperties();
+                ViewChanged();
+            }
             else RefreshRows();
         }
 
@@ -142,7 +157,6 @@ namespace DevExpress.XtraGrid
         private void RebuildColumns()
         {
             ColumnView view = View;
-            if (!(list is List<object>)) ReadProperties();
             refreshing = true;
             Columns.Clear();
             if (view != null)
@@ -177,7 +191,6 @@ namespace DevExpress.XtraGrid
             c.HeaderText = header;
             c.Width = Math.Max(col.Width, 5);
             c.FillWeight = Math.Max(col.Width, 5);
-            c.ReadOnly = !col.OptionsColumn.AllowEdit;
             c.SortMode = grid != null && (!grid.OptionsCustomization.AllowSort || ShowsNewItemRow) ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
             c.Tag = col;
             return c;
@@ -193,9 +206,19 @@ namespace DevExpress.XtraGrid
             {
                 Rows.Clear();
                 if (Columns.Count == 0 || list == null) return;
-                foreach (object item in list) ShowRow(Rows[Rows.Add()], item);
+                if (First > 0)
+                {
+                    DataGridViewRow row = Rows[Rows.Add()];
+                    row.Tag = FilterRow;
+                    row.DefaultCellStyle.BackColor = SystemColors.Info;
+                    foreach (DataGridViewColumn c in Columns)
+                        row.Cells[c.Index].Value = filters.ContainsKey(((GridColumn)c.Tag).FieldName) ? filters[((GridColumn)c.Tag).FieldName] : null;
+                }
+                foreach (object item in list)
+                    if (filters.All(f => Convert.ToString(GetValue(item, f.Key)).StartsWith(f.Value, StringComparison.CurrentCultureIgnoreCase)))
+                        ShowRow(Rows[Rows.Add()], item);
                 if (ShowsNewItemRow) Rows[Rows.Add()].HeaderCell.Value = "*";
-                if (Rows.Count > 0 && Visible) CurrentCell = Rows[Math.Min(Math.Max(index, 0), Rows.Count - 1)].Cells[column];
+                if (Rows.Count > 0 && Visible) CurrentCell = Rows[Math.Min(index < 0 ? First : index, Rows.Count - 1)].Cells[column];
             }
             finally
             {
@@ -213,6 +236,7 @@ namespace DevExpress.XtraGrid
 
         private void ShowRow(DataGridViewRow row)
         {
+            if (row.Tag == FilterRow) return;
             bool was = refreshing;
             refreshing = true;
             foreach (DataGridViewColumn c in Columns) row.Cells[c.Index].Value = GetValue(row.Tag, ((GridColumn)c.Tag).FieldName);
@@ -243,10 +267,19 @@ namespace DevExpress.XtraGrid
             refreshing = true;
             try
             {
-                if (row.Tag == null)
+                if (row.Tag == FilterRow)
+                {
+                    filters[field] = Convert.ToString(row.Cells[e.ColumnIndex].Value);
+                    BeginInvoke((Action)(() =>
+                    {
+                        RefreshRows();
+                        mainView?.RaiseColumnFilterChanged();
+                    }));
+                }
+                else if (row.Tag == null)
                 {
                     row.Tag = ((IBindingList)list).AddNew();
-                    Grid?.RaiseInitNewRow(new InitNewRowEventArgs(e.RowIndex));
+                    Grid?.RaiseInitNewRow(new InitNewRowEventArgs(HandleOf(e.RowIndex)));
                     SetValue(row.Tag, field, row.Cells[e.ColumnIndex].Value);
                     (row.Tag as IEditableObject)?.EndEdit();
                     (list as BindingSource)?.EndEdit();
@@ -262,6 +295,13 @@ namespace DevExpress.XtraGrid
             finally { refreshing = false; }
         }
 
+        /// <summary>Columns whose AllowEdit is off take typing only in the auto-filter row.</summary>
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            if (Rows[e.RowIndex].Tag != FilterRow && !((GridColumn)Columns[e.ColumnIndex].Tag).OptionsColumn.AllowEdit) e.Cancel = true;
+        }
+
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
         {
             base.OnDataError(false, e);
@@ -270,14 +310,19 @@ namespace DevExpress.XtraGrid
         internal int HandleOf(int rowIndex)
         {
             if (rowIndex < 0 || rowIndex >= Rows.Count) return InvalidRowHandle;
-            return Rows[rowIndex].Tag == null ? NewItemRowHandle : rowIndex;
+            object tag = Rows[rowIndex].Tag;
+            return tag == null ? NewItemRowHandle : tag == FilterRow ? AutoFilterRowHandle : rowIndex - First;
         }
 
         internal int RowIndexOf(int handle)
         {
             if (handle == NewItemRowHandle) return ShowsNewItemRow ? Rows.Count - 1 : -1;
-            return handle >= 0 && handle < Rows.Count && Rows[handle].Tag != null ? handle : -1;
+            int index = handle + First;
+            return handle >= 0 && index < Rows.Count && Rows[index].Tag != null ? index : -1;
         }
+
+        /// <summary>The rows shown but the auto-filter row.</summary>
+        internal int RowCount { get { return Rows.Count - Math.Min(First, Rows.Count); } }
 
         internal int FocusedHandle
         {
@@ -403,33 +448,28 @@ namespace DevExpress.XtraGrid.Views.Base
     /// <summary>A view of a grid's rows; only the grid's MainView has rows.</summary>
     public class BaseView : Component, ISupportInitialize
     {
-        private GridControl grid;
-
         public string Name { get; set; }
 
-        public GridControl GridControl
-        {
-            get { return grid; }
-            set { grid = value; }
-        }
+        public GridControl GridControl { get; set; }
 
         /// <summary>The grid when this is its main view.</summary>
-        internal GridControl Shown { get { return grid != null && grid.MainView == this ? grid : null; } }
+        internal GridControl Shown { get { return GridControl != null && GridControl.MainView == this ? GridControl : null; } }
 
         internal void OnChanged() { Shown?.ViewChanged(); }
 
         public event EventHandler DoubleClick;
         public event KeyEventHandler KeyUp;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        /// <summary>Nothing filters the rows in this stand-in, so it is never raised.</summary>
+        /// <summary>Raised after text typed in the auto-filter row has filtered the rows.</summary>
         public event EventHandler ColumnFilterChanged;
 
         internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
         internal void RaiseKeyUp(KeyEventArgs e) { KeyUp?.Invoke(this, e); }
         internal void RaiseFocusedRowChanged(FocusedRowChangedEventArgs e) { FocusedRowChanged?.Invoke(this, e); }
+        internal void RaiseColumnFilterChanged() { ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
 
         /// <summary>The rows shown, with the new-item row when there is one.</summary>
-        public int RowCount { get { return Shown?.Rows.Count ?? 0; } }
+        public int RowCount { get { return Shown?.RowCount ?? 0; } }
 
         public int FocusedRowHandle
         {
@@ -492,10 +532,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         private bool showIndicator = true, showColumnHeaders = true, columnAutoWidth = true;
         private NewItemRowPosition newItemRowPosition;
 
-        public bool ShowIndicator { get { return showIndicator; } set { showIndicator = value; Changed(); } }
-        public bool ShowColumnHeaders { get { return showColumnHeaders; } set { showColumnHeaders = value; Changed(); } }
-        public bool ColumnAutoWidth { get { return columnAutoWidth; } set { columnAutoWidth = value; Changed(); } }
-        public NewItemRowPosition NewItemRowPosition { get { return newItemRowPosition; } set { newItemRowPosition = value; Changed(); } }
+        private void Set<T>(ref T field, T value)
+        {
+            if (Equals(field, value)) return;
+            field = value;
+            Changed();
+        }
+
+        public bool ShowIndicator { get { return showIndicator; } set { Set(ref showIndicator, value); } }
+        public bool ShowColumnHeaders { get { return showColumnHeaders; } set { Set(ref showColumnHeaders, value); } }
+        public bool ColumnAutoWidth { get { return columnAutoWidth; } set { Set(ref columnAutoWidth, value); } }
+        public NewItemRowPosition NewItemRowPosition { get { return newItemRowPosition; } set { Set(ref newItemRowPosition, value); } }
         public bool ShowAutoFilterRow { get; set; }
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowChildrenInGroupPanel { get; set; }
