@@ -181,7 +181,7 @@ namespace DevExpress.XtraEditors.Controls
 
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
 
-        public ButtonPredefines Kind { get; }
+        internal ButtonPredefines Kind { get; }
 
         internal string Glyph
         {
@@ -203,8 +203,8 @@ namespace DevExpress.XtraEditors.Controls
             Description = description;
         }
 
-        public object Value { get; }
-        public string Description { get; }
+        internal object Value { get; }
+        internal string Description { get; }
     }
 
     public class CheckedListBoxItem
@@ -218,8 +218,8 @@ namespace DevExpress.XtraEditors.Controls
             Description = description;
         }
 
-        public object Value { get; }
-        public string Description { get; }
+        internal object Value { get; }
+        internal string Description { get; }
 
         /// <summary>Setting it checks or clears the item in its list.</summary>
         public CheckState CheckState

@@ -129,7 +129,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A text box with buttons at its right end; clicking one raises ButtonClick.
-    /// EditValue is its text; with the text editor disabled a click on the text works as the first button.
+    /// With the text editor disabled a click on the text works as the first button.
     /// </summary>
     public class ButtonEdit : UserControl
     {
@@ -172,7 +172,6 @@ namespace DevExpress.XtraEditors
         }
 
         public event ButtonPressedEventHandler ButtonClick;
-        public event EventHandler EditValueChanged;
 
         public virtual object EditValue
         {
@@ -187,9 +186,8 @@ namespace DevExpress.XtraEditors
             finally { updating = false; }
         }
 
-        internal void RaiseEditValueChanged() { EditValueChanged?.Invoke(this, EventArgs.Empty); }
-
-        internal virtual void TextEdited() { RaiseEditValueChanged(); }
+        /// <summary>The text was typed or set from outside: the value follows it.</summary>
+        internal virtual void TextEdited() { }
 
         private void ApplyProperties()
         {
@@ -255,7 +253,6 @@ namespace DevExpress.XtraEditors
             {
                 this.value = value is DateTime ? value : null;
                 ShowText(this.value == null ? string.Empty : Properties.DisplayFormat.Format(this.value));
-                RaiseEditValueChanged();
             }
         }
 
@@ -271,7 +268,6 @@ namespace DevExpress.XtraEditors
             bool ok = DateTime.TryParseExact(Text, Properties.EditFormat.FormatString, null, DateTimeStyles.None, out parsed)
                    || DateTime.TryParse(Text, out parsed);
             value = ok ? (object)parsed : null;
-            RaiseEditValueChanged();
         }
 
         internal override void OnButtonClick(EditorButton button)

@@ -1,7 +1,7 @@
 // Stand-in for the DevExpress WinForms suite (not served by any package registry), written from
 // the project's callers: the grid. GridControl is a DataGridView that shows its DataSource through
 // its MainView's columns (bound by FieldName; a banded view shows each band's caption over its
-// first column). A row handle is the row's index on screen; the new-item row has a negative one.
+// first column) and raises the view's events.
 using System;
 using System.Collections;
 using System.Collections.Generic;
