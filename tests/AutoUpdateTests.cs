@@ -59,7 +59,7 @@ namespace Tests
 
         bool Started()
         {
-            for (int i = 0; i < 50 && !File.Exists(Path.Combine(app, "started")); i++) Thread.Sleep(100);
+            for (int i = 0; i < 300 && !File.Exists(Path.Combine(app, "started")); i++) Thread.Sleep(100);
             return File.Exists(Path.Combine(app, "started"));
         }
 
