@@ -4,7 +4,10 @@
 #   mariadb    Debian's MariaDB on port 3307 (data in run/mariadb), holding consolDB, trucking2DB
 #              and BLHUBNEW, each loaded from its schema file the first time;
 #   sqlserver  the SQL Server stand-in (stubs/SqlServer) on port 7002, which speaks TDS to the
-#              programs and hands their SQL to MariaDB.
+#              programs and hands their SQL to MariaDB;
+#   cups       Debian's CUPS (the system's one; started here, as root, when it is not running) with
+#              a cups-pdf printer named PDF, the default: what it prints lands as PDF files in the
+#              printing user's ~/PDF (cups-pdf's Out in /etc/cups/cups-pdf.conf).
 # Usage: ./services.sh start|stop|reset
 set -e
 cd "$(dirname "$0")"
@@ -84,18 +87,29 @@ standin_start() {   # builds it, and restarts ours when the build is newer than 
   wait_for 7002 "The SQL Server stand-in"
 }
 
+cups_start() {
+  if ! lpstat -r 2>/dev/null | grep -q "is running"; then
+    mkdir -p /run/cups
+    setsid cupsd -f > /dev/null 2>&1 < /dev/null &
+    echo $! > "$RUN/cupsd.pid"
+    for _ in $(seq 1 20); do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 0.5; done
+  fi
+  lpstat -v PDF > /dev/null 2>&1 || { lpadmin -p PDF -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd -E 2>/dev/null && lpadmin -d PDF; }
+}
+
 stop() {
+  if [ -f "$RUN/cupsd.pid" ]; then kill "$(cat "$RUN/cupsd.pid")" 2>/dev/null || true; rm -f "$RUN/cupsd.pid"; fi
   if [ -f "$RUN/sqlserver.pid" ]; then kill "$(cat "$RUN/sqlserver.pid")" 2>/dev/null || true; rm -f "$RUN/sqlserver.pid"; fi
   if [ -f "$MDB/mariadb.pid" ]; then mariadb-admin --defaults-file="$MDB/my.cnf" -uroot shutdown || true; fi
 }
 
 mkdir -p "$RUN"
 case "$1" in
-  start) mariadb_start; databases_load; standin_start ;;
+  start) mariadb_start; databases_load; standin_start; cups_start ;;
   stop) stop ;;
   reset)
     mariadb_start
     echo "$DATABASES" | while IFS=: read -r name files; do $SQL -e "DROP DATABASE IF EXISTS \`$name\`"; done
-    databases_load; standin_start ;;
+    databases_load; standin_start; cups_start ;;
   *) echo "usage: $0 start|stop|reset" >&2; exit 2 ;;
 esac

@@ -2,7 +2,9 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 using ConsolCommons;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using truckingDataHandles;
 using Xunit;
 
 namespace Tests
@@ -112,6 +114,28 @@ namespace Tests
                 Assert.False(Find<Button>(form, "btnSave").Visible);
                 grid.CurrentCell = grid.Rows[0].Cells[1];
                 Assert.False(grid.BeginEdit(true));
+            }
+        }
+
+        // The GOP trucking list as SynoRexForm opens it for the agent DAGT, over the sample trucking
+        // bookings (dated the day trucking2DB was loaded): the range shows them and their totals.
+        [Fact]
+        public void TruckingListShowsTheAgentsBookingsInTheDateRange()
+        {
+            DateTime day = DateTime.Parse(new truckingBookingHandler().SelectOneData("WHERE trucking_booking_status = N'픽업' ").trucking_booking_pickuprealdate);
+            using (var form = Open(new ConsolTruckingListForm("A", "DAGT")))
+            {
+                Find<DateEdit>(form, "dateBefore").DateTime = day;
+                Find<DateEdit>(form, "dateAfter").DateTime = day;
+                Find<Button>(form, "btnSearch").PerformClick();
+                Pump();
+                Assert.Equal("2 10 1,551", Find<Control>(form, "numCount").Text + " " + Find<Control>(form, "numPcs").Text + " " + Find<Control>(form, "numGwt").Text);
+
+                Find<DateEdit>(form, "dateBefore").DateTime = day.AddDays(-3);
+                Find<DateEdit>(form, "dateAfter").DateTime = day.AddDays(-1);
+                Find<Button>(form, "btnSearch").PerformClick();
+                Pump();
+                Assert.Empty((System.Collections.IList)Find<GridControl>(form, "gridTrucking").DataSource);
             }
         }
     }

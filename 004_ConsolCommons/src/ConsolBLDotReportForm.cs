@@ -4,7 +4,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using ConsolDataTypes;
 using ConsolDataHandles;
-using truckingDataTypes;
 using truckingDataHandles;
 
 namespace ConsolCommons {

@@ -9,9 +9,6 @@ namespace ConsolCommons
 {
     public  partial class ConsolBlReportForm : DevExpress.XtraReports.UI.XtraReport
     {
-        private System.ComponentModel.IContainer components = null;
-
-
         /// <summary>
         /// Setup failures never propagate to the caller; the message is shown and the report may be
         /// returned with its layout or print engine unset.

@@ -15,8 +15,6 @@ namespace ConsolCommons
 
     public partial class ConsolEnterdocReportForm : DevExpress.XtraReports.UI.XtraReport
     {
-        private System.ComponentModel.IContainer components = null;
-
         /// <summary>
         /// Any exception during setup is shown in a message box instead of being thrown, so the
         /// report object is still returned to the caller.

@@ -498,3 +498,9 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 }
+
+namespace DevExpress.XtraEditors.Filtering
+{
+    /// <summary>Only imported by a report (using); nothing of it is called.</summary>
+    public class BaseFilterControlEventArgs : EventArgs { }
+}

@@ -684,3 +684,9 @@ namespace DevExpress.XtraGrid.Views.Layout
     /// <summary>Only imported by a form (using); nothing of it is called.</summary>
     public class LayoutView : ColumnView { }
 }
+
+namespace DevExpress.XtraGrid.Localization
+{
+    /// <summary>Only imported by a report (using); nothing of it is called.</summary>
+    public class GridLocalizer { }
+}
