@@ -1,0 +1,174 @@
+namespace ConsolCommons
+{
+    partial class ConsolAirportListForm
+    {
+        /// <summary>
+        /// 필수 디자이너 변수입니다.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 사용중인 모든 리소스를 정리합니다.
+        /// </summary>
+        /// <param name="disposing">관리되는 리소스를 삭제해야 하면 true이고, 그렇지 않으면 false입니다.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form 디자이너에서 생성한 코드
+
+        /// <summary>
+        /// 디자이너 지원에 필요한 메서드입니다. 
+        /// 이 메서드의 내용을 코드 편집기로 수정하지 마십시오.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.tlpTotal = new System.Windows.Forms.TableLayoutPanel();
+            this.tlpTop = new System.Windows.Forms.TableLayoutPanel();
+            this.labTitle = new DevExpress.XtraEditors.LabelControl();
+            this.btnClose = new DevExpress.XtraEditors.SimpleButton();
+            this.gridAirport = new DevExpress.XtraGrid.GridControl();
+            this.viewAirport = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colRemark = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.tlpTotal.SuspendLayout();
+            this.tlpTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridAirport)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.viewAirport)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tlpTotal
+            // 
+            this.tlpTotal.BackColor = System.Drawing.Color.Transparent;
+            this.tlpTotal.ColumnCount = 1;
+            this.tlpTotal.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlpTotal.Controls.Add(this.tlpTop, 0, 0);
+            this.tlpTotal.Controls.Add(this.gridAirport, 0, 2);
+            this.tlpTotal.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlpTotal.Margin = new System.Windows.Forms.Padding(0);
+            this.tlpTotal.Name = "tlpTotal";
+            this.tlpTotal.RowCount = 3;
+            this.tlpTotal.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.tlpTotal.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 1F));
+            this.tlpTotal.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlpTotal.Size = new System.Drawing.Size(350, 413);
+            this.tlpTotal.TabIndex = 0;
+            // 
+            // tlpTop
+            // 
+            this.tlpTop.BackColor = System.Drawing.Color.Transparent;
+            this.tlpTop.ColumnCount = 2;
+            this.tlpTop.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlpTop.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 90F));
+            this.tlpTop.Controls.Add(this.labTitle, 0, 0);
+            this.tlpTop.Controls.Add(this.btnClose, 1, 0);
+            this.tlpTop.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tlpTop.Margin = new System.Windows.Forms.Padding(0);
+            this.tlpTop.Name = "tlpTop";
+            this.tlpTop.RowCount = 1;
+            this.tlpTop.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tlpTop.TabIndex = 1;
+            // 
+            // labTitle
+            // 
+            this.labTitle.Appearance.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.labTitle.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.labTitle.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labTitle.Name = "labTitle";
+            this.labTitle.TabIndex = 0;
+            this.labTitle.Text = "⊙ 공항";
+            // 
+            // btnClose
+            // 
+            this.btnClose.Appearance.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.btnClose.Appearance.Options.UseFont = true;
+            this.btnClose.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnClose.Name = "btnClose";
+            this.btnClose.TabIndex = 1;
+            this.btnClose.Text = "닫기";
+            // 
+            // gridAirport
+            // 
+            this.gridAirport.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridAirport.MainView = this.viewAirport;
+            this.gridAirport.Name = "gridAirport";
+            this.gridAirport.TabIndex = 0;
+            this.gridAirport.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+             this.viewAirport});
+            // 
+            // viewAirport
+            // 
+            this.viewAirport.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+             this.colCode,
+             this.colRemark});
+            this.viewAirport.GridControl = this.gridAirport;
+            this.viewAirport.Name = "viewAirport";
+            this.viewAirport.OptionsView.ShowAutoFilterRow = true;
+            this.viewAirport.OptionsView.ShowGroupPanel = false;
+            this.viewAirport.OptionsView.ShowIndicator = false;
+            // 
+            // colCode
+            // 
+            this.colCode.Caption = "CODE";
+            this.colCode.FieldName = "consol_airport_code";
+            this.colCode.Name = "colCode";
+            this.colCode.OptionsColumn.AllowEdit = false;
+            this.colCode.Visible = true;
+            this.colCode.VisibleIndex = 0;
+            this.colCode.Width = 60;
+            // 
+            // colRemark
+            // 
+            this.colRemark.Caption = "비고";
+            this.colRemark.FieldName = "consol_airport_remark";
+            this.colRemark.Name = "colRemark";
+            this.colRemark.OptionsColumn.AllowEdit = false;
+            this.colRemark.Visible = true;
+            this.colRemark.VisibleIndex = 1;
+            this.colRemark.Width = 200;
+            // 
+            // ConsolAirportListForm
+            // 
+            this.Appearance.BackColor = System.Drawing.Color.White;
+            this.Appearance.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.Appearance.Options.UseBackColor = true;
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(360, 420);
+            this.Controls.Add(this.tlpTotal);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "ConsolAirportListForm";
+            this.Padding = new System.Windows.Forms.Padding(5, 5, 5, 2);
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "CONSOL PROGRAM";
+            this.tlpTotal.ResumeLayout(false);
+            this.tlpTop.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridAirport)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.viewAirport)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.TableLayoutPanel tlpTotal;
+        private System.Windows.Forms.TableLayoutPanel tlpTop;
+        private DevExpress.XtraEditors.LabelControl labTitle;
+        private DevExpress.XtraEditors.SimpleButton btnClose;
+        private DevExpress.XtraGrid.GridControl gridAirport;
+        private DevExpress.XtraGrid.Views.Grid.GridView viewAirport;
+        private DevExpress.XtraGrid.Columns.GridColumn colCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colRemark;
+    }
+}
