@@ -384,7 +384,7 @@ namespace ConsolCommons
             this.tlpTop.Name = "tlpTop";
             this.tlpTop.RowCount = 1;
             this.tlpTop.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tlpTop.Size = new System.Drawing.Size(834, 32);
+            this.tlpTop.Size = new System.Drawing.Size(1010, 32);
             this.tlpTop.TabIndex = 1;
             // 
             // btnDelete
@@ -447,7 +447,7 @@ namespace ConsolCommons
             this.tlpTotal.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 1F));
             this.tlpTotal.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tlpTotal.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 21F));
-            this.tlpTotal.Size = new System.Drawing.Size(834, 614);
+            this.tlpTotal.Size = new System.Drawing.Size(1010, 614);
             this.tlpTotal.TabIndex = 0;
             // 
             // tlpBottom
@@ -473,7 +473,7 @@ namespace ConsolCommons
             this.tlpBottom.Controls.Add(this.labRentTitle, 5, 8);
             this.tlpBottom.Controls.Add(this.labConsolagentTitle, 5, 0);
             this.tlpBottom.Controls.Add(this.labSerial, 5, 12);
-            this.tlpBottom.Controls.Add(this.btnRentSave, 10, 8);
+            this.tlpBottom.Controls.Add(this.btnRentSave, 9, 8);
             this.tlpBottom.Controls.Add(this.labConsolstaffTitle, 0, 8);
             this.tlpBottom.Controls.Add(this.labMawbTitle, 0, 5);
             this.tlpBottom.Controls.Add(this.labConsolTitle, 0, 0);
@@ -512,7 +512,7 @@ namespace ConsolCommons
             this.tlpBottom.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
             this.tlpBottom.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tlpBottom.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
-            this.tlpBottom.Size = new System.Drawing.Size(834, 581);
+            this.tlpBottom.Size = new System.Drawing.Size(1010, 581);
             this.tlpBottom.TabIndex = 0;
             // 
             // txtTruckingcode
@@ -1046,7 +1046,7 @@ namespace ConsolCommons
             this.Appearance.Options.UseFont = true;
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(844, 621);
+            this.ClientSize = new System.Drawing.Size(1020, 621);
             this.Controls.Add(this.tlpTotal);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.LookAndFeel.UseDefaultLookAndFeel = false;
