@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ConsolDataHandles;
 using ConsolDataTypes;
-using BRIDALIACustom;
 using ConsolCommons;
 using BelteTra;
 

@@ -9,8 +9,6 @@ using DevExpress.XtraGrid.Views;
 using DevExpress.Data.Filtering;
 
 using ConsolCommons;
-using ConsolCommons.Controls;
-using ConsolCommons.PopupForms;
 using ConsolDataHandles;
 using ConsolDataTypes;
 using DevExpress.XtraGrid.Views.BandedGrid;

@@ -92,7 +92,7 @@ namespace SynoRex
                 BelteTra.FISDATA fd = new BelteTra.FISDATA();
 
                 // 에이전트 단위 hcode로 에이전트 설정을 찾아온다
-                bool bSC = rm.getFISData(AgentstaffData.consol_agentstaff_fkey_hcode, out fd, out msg);
+                bool bSC = rm.getFISData(AgentstaffData.consol_agentstaff_fkey_hcode, ref fd, ref msg);
                 // A failure is shown only when msg has text. A failure with an empty message falls
                 // through and carries on with whatever fd holds.
                 if (!bSC && msg.Length > 0)
@@ -110,7 +110,7 @@ namespace SynoRex
                 {
                     // When the window is found, ImportData2 below reads the fields. When it is
                     // not, the user may search for the program instead.
-                    bSC = cap.findApp(fd.caption_air, sVESSEL, fd.offset_air, out msg);
+                    bSC = cap.findApp(fd.caption_air, sVESSEL, fd.offset_air, ref msg);
 
                     // if not found the fis
                     if (!bSC)
@@ -127,7 +127,7 @@ namespace SynoRex
                     else
                     {
                         // find data again
-                        bSC = cap.ImportData2(sVESSEL, out msg);
+                        bSC = cap.ImportData2(sVESSEL, ref msg);
                         htGotData = cap.ImportedData;
                         htDupList = cap.DuplicatedList;
                         htNfList = cap.NotFoundList;
@@ -620,6 +620,22 @@ namespace SynoRex
             {
                 MessageBox.Show(ex.Message);
             }
+        }
+
+        /// <summary>
+        /// Searches the running programs for the FIS window that the staff's import setting fits and
+        /// reads its fields; tells the user when none fits.
+        /// </summary>
+        private bool searchFIS(out Hashtable htData, out Hashtable htDuplicated, out Hashtable htNotFound, out string msg)
+        {
+            BelteTra.FISDATA fd = new BelteTra.FISDATA();
+            msg = "";
+            new BelteTra.RemotingClass().getFISData(AgentstaffData.consol_agentstaff_fkey_hcode, ref fd, ref msg);
+
+            bool bResult = new DATA.FIS().Search(fd.import_house_air, fd.offset_air, out htData, out htDuplicated, out htNotFound, out msg);
+            if (!bResult)
+                MessageBox.Show(msg, "검색", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return bResult;
         }
 
         void btnSend_Click(object sender, EventArgs e)

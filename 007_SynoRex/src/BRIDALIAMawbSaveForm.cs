@@ -116,7 +116,7 @@ namespace SynoRex
                 // The agent staff record's code selects which import settings are fetched. This
                 // makes AgentstaffData required before the Get button is usable.
                 String tableID = AgentstaffData.consol_agentstaff_fkey_mcode;
-                bool okOfCode = cRemoting.getFISData(tableID, out cFISData, out errMsg);
+                bool okOfCode = cRemoting.getFISData(tableID, ref cFISData, ref errMsg);
                 // The call fails silently when it returns false with no message. In that case the
                 // code carries on and reads cFISData anyway.
                 if (okOfCode == false && errMsg.Length > 0)
@@ -131,7 +131,7 @@ namespace SynoRex
                 if (imp.Trim().Length > 0)
                 {
                     // 가져오기
-                    bool btn = hook.findApp(cFISData.caption_air, imp, cFISData.offset_air, out errMsg);
+                    bool btn = hook.findApp(cFISData.caption_air, imp, cFISData.offset_air, ref errMsg);
                     if (btn == false)
                     {
                         DialogResult ddd = MessageBox.Show("프로그램이 실행중이 아닙니다. 새로운 프로그램을 검색하시겠습니까?",
@@ -143,7 +143,7 @@ namespace SynoRex
                     }
                     else
                     {
-                        btn = hook.ImportData2(imp, out errMsg);
+                        btn = hook.ImportData2(imp, ref errMsg);
                         htData = hook.ImportedData;
                         htDuplicated = hook.DuplicatedList;
                         htNotFoundeded = hook.NotFoundList;
@@ -576,6 +576,22 @@ namespace SynoRex
         #endregion
 
         #region [btnSend_Click]
+
+        /// <summary>
+        /// Searches the running programs for the FIS window that the staff's import setting fits and
+        /// reads its fields; tells the user when none fits.
+        /// </summary>
+        private bool searchFIS(out Hashtable htData, out Hashtable htDuplicated, out Hashtable htNotFound, out string msg)
+        {
+            BelteTra.FISDATA fd = new BelteTra.FISDATA();
+            msg = "";
+            new BelteTra.RemotingClass().getFISData(AgentstaffData.consol_agentstaff_fkey_mcode, ref fd, ref msg);
+
+            bool bResult = new DATA.FIS().Search(fd.import_master_air, fd.offset_air, out htData, out htDuplicated, out htNotFound, out msg);
+            if (!bResult)
+                MessageBox.Show(msg, "검색", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return bResult;
+        }
 
         private void btnSend_Click(object sender, EventArgs e)
         {

@@ -41,6 +41,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         private int maxLength;
         private CharacterCasing casing;
+        private char passwordChar;
 
         public RepositoryItemTextEdit()
         {
@@ -61,6 +62,12 @@ namespace DevExpress.XtraEditors.Repository
         {
             get { return casing; }
             set { casing = value; OnChanged(); }
+        }
+
+        public char PasswordChar
+        {
+            get { return passwordChar; }
+            set { passwordChar = value; OnChanged(); }
         }
     }
 

@@ -76,6 +76,7 @@ namespace DevExpress.XtraEditors
             ReadOnly = properties.ReadOnly;
             MaxLength = properties.MaxLength > 0 ? properties.MaxLength : 32767;
             CharacterCasing = properties.CharacterCasing;
+            PasswordChar = properties.PasswordChar;
             AutoSize = properties.AutoHeight;
         }
 
