@@ -379,7 +379,7 @@ namespace BelteTra {
                         msg += "Consignee 의 다섯번째 줄은 " + fl.limit_length + "자로 제한됩니다.\r\n";
                     }
                 }
-                sarr = sd.consignee.Replace("\r\n", "\n").Split("\n".ToCharArray());
+                sarr = sd.notify.Replace("\r\n", "\n").Split("\n".ToCharArray());
 
                 if (ht.ContainsKey("Notify0"))
                 {
