@@ -1,7 +1,7 @@
 -- BLHUBNEW: the database of BelteTra.RemotingClass (MariaDB dialect, served through the SQL Server
 -- stand-in). Tables that 003 reads and writes, the bsp_* stored procedures written from their
 -- callers (a procedure parameter is the caller's @name without '@'), the code rows and sample rows.
-ALTER DATABASE CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
+ALTER DATABASE CHARACTER SET utf8mb4;
 
 CREATE TABLE TBL_CODE (group_code VARCHAR(20) NOT NULL, item_seq INT NOT NULL, item_code VARCHAR(50),
   item_name VARCHAR(100), item_desc VARCHAR(255), PRIMARY KEY (group_code, item_seq));
@@ -15,7 +15,7 @@ CREATE TABLE TBL_MEMBER (user_id VARCHAR(20) PRIMARY KEY, cid VARCHAR(10) NOT NU
   user_name VARCHAR(50), email VARCHAR(100), direct_tel VARCHAR(20), u_level CHAR(1), admin CHAR(1),
   import_house_code VARCHAR(50), import_master_code VARCHAR(50), import_shipper_code VARCHAR(50),
   export_house_code VARCHAR(50), export_master_code VARCHAR(50), export_shipper_code VARCHAR(50),
-  export_house_air_code VARCHAR(50), export_master_air_code VARCHAR(50));
+  export_house_air_code VARCHAR(50), export_master_air_code VARCHAR(50), KEY (cid));
 
 CREATE TABLE TBL_SR (sr_seq BIGINT AUTO_INCREMENT PRIMARY KEY, cid VARCHAR(10), sr_category INT, sr_type INT,
   booking_no VARCHAR(50), ref_no VARCHAR(50), hno VARCHAR(20), mno VARCHAR(20), mrn_no VARCHAR(30),
@@ -27,7 +27,7 @@ CREATE TABLE TBL_SR (sr_seq BIGINT AUTO_INCREMENT PRIMARY KEY, cid VARCHAR(10), 
   package BIGINT, package_unit VARCHAR(10), weight DECIMAL(18,3), weight_unit VARCHAR(10), measure DECIMAL(18,3),
   measure_unit VARCHAR(10), cntr_no VARCHAR(50), seal_no VARCHAR(50), reg_date DATETIME, upd_date DATETIME,
   attach_ci CHAR(1), attach_pl CHAR(1), issue_org_bl CHAR(1), service_type INT, send_ams_info CHAR(1),
-  del_yn CHAR(1) NOT NULL DEFAULT 'N');
+  del_yn CHAR(1) NOT NULL DEFAULT 'N', KEY (cid));
 
 CREATE TABLE TBL_CNTR (sr_seq BIGINT NOT NULL, cntr_no VARCHAR(50), seal_no VARCHAR(50), package BIGINT,
   package_unit VARCHAR(50), weight DECIMAL(18,3), weight_unit VARCHAR(50), measure DECIMAL(18,3),
@@ -48,11 +48,11 @@ CREATE TABLE TBL_ASHIPPER (seq BIGINT AUTO_INCREMENT PRIMARY KEY, sr_seq BIGINT 
 -- sr_status: the BL_STATUS codes (1 saved, 2 sent, 3 received, 4 rejected, 5 closed, 6 deleted)
 CREATE TABLE TBL_SEND_BOX (sr_seq BIGINT PRIMARY KEY, cid VARCHAR(10), user_id VARCHAR(20), cid_to VARCHAR(10),
   user_id_to VARCHAR(20), sr_seq_to BIGINT, sr_status INT NOT NULL, edit_status INT NOT NULL DEFAULT 0,
-  feedback_status INT NOT NULL DEFAULT 0);
+  feedback_status INT NOT NULL DEFAULT 0, KEY (cid));
 
 CREATE TABLE TBL_RECEIVE_BOX (sr_seq BIGINT PRIMARY KEY, cid VARCHAR(10), user_id VARCHAR(20), cid_from VARCHAR(10),
   user_id_from VARCHAR(20), sr_seq_from BIGINT, sr_status INT NOT NULL, edit_status INT NOT NULL DEFAULT 0,
-  feedback_status INT NOT NULL DEFAULT 0, ref_no VARCHAR(50), from_bcs_sr_pkey BIGINT, KEY (sr_seq_from));
+  feedback_status INT NOT NULL DEFAULT 0, ref_no VARCHAR(50), from_bcs_sr_pkey BIGINT, KEY (cid), KEY (sr_seq_from));
 
 CREATE TABLE TBL_ADDR (cid VARCHAR(10) NOT NULL, addr_cid VARCHAR(10) NOT NULL, addr_type INT NOT NULL,
   user_id VARCHAR(20), PRIMARY KEY (cid, addr_cid, addr_type));
@@ -66,7 +66,7 @@ CREATE TABLE TBL_FIS (fis_code VARCHAR(20) PRIMARY KEY, fis_name VARCHAR(50), ma
   fis_version VARCHAR(50), remark TEXT, use_yn CHAR(1));
 
 CREATE TABLE TBL_FIS_LIMIT (seq BIGINT AUTO_INCREMENT PRIMARY KEY, fis_code VARCHAR(20), hook_type INT,
-  field_name VARCHAR(50), limit_type INT, item_idx INT, limit_length BIGINT, remark VARCHAR(500));
+  field_name VARCHAR(50), limit_type INT, item_idx INT, limit_length BIGINT, remark VARCHAR(500), KEY (fis_code));
 
 CREATE TABLE TBL_CAPTURE (fis_code VARCHAR(50) PRIMARY KEY, fis_type VARCHAR(20), fis_name VARCHAR(50),
   fis_caption VARCHAR(255), fis_caption_air VARCHAR(255), `offset` INT, offset_air INT, use_house_port_code CHAR(1),
@@ -487,10 +487,10 @@ INSERT INTO TBL_CODE VALUES
   ('HOOK_NAME', 19, 'Desc', 'Description', NULL);
 
 -- sample rows to try the program with (no serial numbers)
-INSERT INTO TBL_COMPANY (cid, ctype, name_kr, name_en, address_kr, address_en, tel_num, c_level, isCharged, canReceive,
+INSERT INTO TBL_COMPANY (cid, ctype, name_kr, name_en, address_kr, address_en, tel_num, c_level, canReceive,
   fis_type) VALUES
-  ('DEMOFWD', 1, '데모 포워더', 'Demo Forwarder', '서울시 중구', 'Jung-gu, Seoul', '02-000-0000', 1, 'Y', 'Y', 'DEMO'),
-  ('DEMOTRD', 3, '데모 무역', 'Demo Trader', '부산시 중구', 'Jung-gu, Busan', '051-000-0000', 1, 'Y', 'N', NULL);
+  ('DEMOFWD', 1, '데모 포워더', 'Demo Forwarder', '서울시 중구', 'Jung-gu, Seoul', '02-000-0000', 1, 'Y', 'DEMO'),
+  ('DEMOTRD', 3, '데모 무역', 'Demo Trader', '부산시 중구', 'Jung-gu, Busan', '051-000-0000', 1, 'N', NULL);
 INSERT INTO TBL_MEMBER (user_id, cid, password, user_name, email, u_level, admin, import_house_code,
   import_master_code) VALUES
   ('demofwd', 'DEMOFWD', 'demo', '데모 직원', 'fwd@demo.invalid', '1', 'Y', 'DEMO-H', 'DEMO-M'),

@@ -85,8 +85,8 @@ namespace Tests
         {
             long to; string msg = "";
             seq = Save(rc, booking);
-            Assert.True(rc.makeNewContainer(seq, new ArrayList { Cntr("C1") }));
-            Assert.True(rc.makeNewEPNo(seq, new ArrayList { EpNo("E1") }));
+            Assert.True(rc.makeNewContainer(seq, new ArrayList { Cntr("C1") }), rc.GetErrorMessage());
+            Assert.True(rc.makeNewEPNo(seq, new ArrayList { EpNo("E1") }), rc.GetErrorMessage());
             Assert.True(rc.makeNewAShipperList(seq, new ArrayList { AShipper(booking + Id) }, ref msg), msg);
             Assert.True(rc.sendSR(out to, seq, Fwd, Trd, TrdUser), rc.GetErrorMessage());
             return to;
