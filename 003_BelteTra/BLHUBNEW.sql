@@ -502,10 +502,27 @@ INSERT INTO TBL_UNIT VALUES ('PKG', 'PACKAGE'), ('CTN', 'CARTON'), ('PLT', 'PALL
   ('CBM', 'CUBIC METER');
 INSERT INTO TBL_SERVICE_TYPE VALUES (1, 'CY/CY'), (2, 'CY/CFS'), (3, 'CFS/CY'), (4, 'CFS/CFS');
 INSERT INTO TBL_FIS VALUES ('DEMO', 'Demo FIS', 'Demo', '1.0', NULL, 'Y');
+-- the FIS settings of the sample agent staff's codes (consolDB): the House AWB form of the program in
+-- the user32 stand-in's example window table (tests/hooking/acme.txt), for the HAWB and MAWB "Get"
 INSERT INTO TBL_CAPTURE (fis_code, fis_type, fis_name, fis_caption, fis_caption_air, `offset`, offset_air,
-  import_house_air, import_master_air) VALUES
-  ('DEMO-H', 'DEMO', 'DEMO-H', 'Demo FIS', 'Demo FIS', 0, 0,
-   '<?xml version="1.0" encoding="euc-kr"?><Root text="Demo FIS" class="DemoFIS" offset="" level="0"><Root-1 text="" class="Edit" wid="1001" idx="1" rect="10,10,200,20" hwnd="0" level="1" find="wid" capture="true" field="HAWBNo" Item="1" child="0"/></Root>',
-   NULL),
-  ('DEMO-M', 'DEMO', 'DEMO-M', 'Demo FIS', 'Demo FIS', 0, 0, NULL,
-   '<?xml version="1.0" encoding="euc-kr"?><Root text="Demo FIS" class="DemoFIS" offset="" level="0"><Root-1 text="" class="Edit" wid="1001" idx="1" rect="10,10,200,20" hwnd="0" level="1" find="wid" capture="true" field="MAWBNo" Item="1" child="0"/></Root>');
+  import_house_air) VALUES ('DEMO-H', 'DEMO', 'DEMO-H', 'ACME Air Waybill', 'ACME Air Waybill', 0, 0,
+'<?xml version="1.0" encoding="euc-kr"?>
+<Root text="ACME Air Waybill" class="TApplicationFrame" offset="" level="0">
+  <Root-1 text="" class="MDIClient" wid="0" idx="1" rect="4,44,792,552" hwnd="1001" level="1" find="" capture="true" child="1">
+    <Root-1-1 text="House AWB" class="TfrmHouse" wid="0" idx="1" rect="4,4,784,544" hwnd="1002" level="2" capture="true" find="" child="10">
+      <Root-1-1-1 text="" class="TEdit" wid="101" idx="1" rect="100,20,300,20" hwnd="1003" level="3" capture="true" find="rect" field="Shipper" Item="1" child="0" />
+      <Root-1-1-2 text="" class="TEdit" wid="102" idx="2" rect="100,44,300,20" hwnd="1004" level="3" capture="true" find="rect" field="Shipper" Item="2" child="0" />
+      <Root-1-1-3 text="" class="TEdit" wid="103" idx="3" rect="100,68,300,20" hwnd="1005" level="3" capture="true" find="rect" field="Consignee" Item="1" child="0" />
+      <Root-1-1-4 text="Prepaid" class="TCheckBox" wid="104" idx="4" rect="412,20,80,20" hwnd="1006" level="3" capture="true" find="rect" field="FreightTermsPP" Item="1" child="0" />
+      <Root-1-1-5 text="Collect" class="TCheckBox" wid="105" idx="5" rect="412,44,80,20" hwnd="1007" level="3" capture="true" find="rect" field="FreightTermsPP" Item="2" child="0" />
+      <Root-1-1-6 text="" class="TComboBox" wid="106" idx="6" rect="412,68,80,20" hwnd="1008" level="3" capture="true" find="rect" field="PackageUnit" Item="1" child="0" />
+      <Root-1-1-7 text="" class="TEdit" wid="107" idx="7" rect="100,92,100,20" hwnd="1009" level="3" capture="true" find="rect" field="Package" Item="1" child="0" />
+      <Root-1-1-8 text="" class="TEdit" wid="108" idx="8" rect="100,116,100,20" hwnd="1010" level="3" capture="true" find="rect" field="ServiceType" Item="1" child="0" />
+      <Root-1-1-9 text="" class="TEdit" wid="109" idx="9" rect="212,116,100,20" hwnd="1011" level="3" capture="true" find="rect" field="ServiceType" Item="2" child="0" />
+      <Root-1-1-10 text="Shipper&apos;s load &amp; count" class="TCheckBox" wid="110" idx="10" rect="412,92,180,20" hwnd="1012" level="3" capture="true" find="rect" field="ShippersLoadNCount" Item="1" child="0" />
+    </Root-1-1>
+  </Root-1>
+</Root>');
+INSERT INTO TBL_CAPTURE (fis_code, fis_type, fis_name, fis_caption, fis_caption_air, `offset`, offset_air,
+  import_master_air) SELECT 'DEMO-M', c.fis_type, 'DEMO-M', c.fis_caption, c.fis_caption_air, c.`offset`, c.offset_air,
+  c.import_house_air FROM TBL_CAPTURE c WHERE c.fis_code = 'DEMO-H';

@@ -15,7 +15,8 @@
 //    MariaDB procedure a parameter hides a column of the same name: name it p_x). OUT and INOUT
 //    parameters come back as RETURNVALUE tokens in the type the caller declared. Each result set the
 //    procedure SELECTs comes back as a result set, in order; no RETURN value is kept (status 0).
-//  - Transaction-manager requests begin, commit and roll back a MariaDB transaction on the session.
+//  - Transaction-manager requests begin, commit and roll back a MariaDB transaction on the session,
+//    which reads committed data as SQL Server does by default (no gap locks between saves).
 //  - Results: int as int, bigint as bigint (a computed bigint such as COUNT(*) as int, as SQL
 //    Server types it), decimal, float, datetime, TINYINT(1)/BIT(1) as bit, other values as nvarchar.
 //    A MariaDB error comes back as an ERROR token with MariaDB's number and message.
@@ -134,6 +135,7 @@ namespace SqlServerStandIn
             {
                 db = new MySqlConnection(Program.MariaDb + ";Database=" + catalog + ";AllowUserVariables=true;GuidFormat=None;CharacterSet=utf8mb4");
                 db.Open();
+                Exec("SET SESSION TRANSACTION ISOLATION LEVEL READ COMMITTED");   // SQL Server's default level
             }
             catch (MySqlException e)
             {
