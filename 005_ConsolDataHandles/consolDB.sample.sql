@@ -16,7 +16,7 @@ VALUES (1, 'DAGT', '라벨A', '데모항공', '02-111-0000', '02-111-0001', 'DEM
 INSERT INTO consol_agentstaff_tbl (consol_agentstaff_fkey_agent, consol_agentstaff_name, consol_agentstaff_show, consol_agentstaff_hp,
   consol_agentstaff_id, consol_agentstaff_pw, consol_agentstaff_email, consol_agentstaff_fkey_hcode, consol_agentstaff_fkey_mcode,
   consol_agentstaff_nonskl)
-VALUES (1, '홍길동', '전체', '010-0000-0000', 'demo', 'demo', 'demo@localhost', '', '', 0);
+VALUES (1, '홍길동', '전체', '010-0000-0000', 'demo', 'demo', 'demo@localhost', 'DEMO-H', 'DEMO-M', 0);
 
 INSERT INTO consol_consolagent_tbl (consol_consolagent_fkey_consol, consol_consolagent_fkey_agent, consol_consolagent_default) VALUES (1, 1, 1);
 
