@@ -4,7 +4,9 @@
 #   mariadb    Debian's MariaDB on port 3307 (data in run/mariadb), holding consolDB, trucking2DB
 #              and BLHUBNEW, each loaded from its schema file the first time;
 #   sqlserver  the SQL Server stand-in (stubs/SqlServer) on port 7002, which speaks TDS to the
-#              programs and hands their SQL to MariaDB.
+#              programs and hands their SQL to MariaDB;
+#   ftp        Debian's pyftpdlib on port 2121 serving run/ftp (the booking files under Consol/),
+#              anonymous users may write.
 # Usage: ./services.sh start|stop|reset
 set -e
 cd "$(dirname "$0")"
@@ -84,18 +86,27 @@ standin_start() {   # builds it, and restarts ours when the build is newer than 
   wait_for 7002 "The SQL Server stand-in"
 }
 
+ftp_start() {   # run by Debian's own python3, which has python3-pyftpdlib
+  mkdir -p "$RUN/ftp/Consol"
+  listening 2121 && return 0
+  setsid /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -d "$RUN/ftp" -w > "$RUN/ftp.log" 2>&1 < /dev/null &
+  echo $! > "$RUN/ftp.pid"
+  wait_for 2121 "The FTP server"
+}
+
 stop() {
+  if [ -f "$RUN/ftp.pid" ]; then kill "$(cat "$RUN/ftp.pid")" 2>/dev/null || true; rm -f "$RUN/ftp.pid"; fi
   if [ -f "$RUN/sqlserver.pid" ]; then kill "$(cat "$RUN/sqlserver.pid")" 2>/dev/null || true; rm -f "$RUN/sqlserver.pid"; fi
   if [ -f "$MDB/mariadb.pid" ]; then mariadb-admin --defaults-file="$MDB/my.cnf" -uroot shutdown || true; fi
 }
 
 mkdir -p "$RUN"
 case "$1" in
-  start) mariadb_start; databases_load; standin_start ;;
+  start) mariadb_start; databases_load; standin_start; ftp_start ;;
   stop) stop ;;
   reset)
     mariadb_start
     echo "$DATABASES" | while IFS=: read -r name files; do $SQL -e "DROP DATABASE IF EXISTS \`$name\`"; done
-    databases_load; standin_start ;;
+    databases_load; standin_start; ftp_start ;;
   *) echo "usage: $0 start|stop|reset" >&2; exit 2 ;;
 esac
