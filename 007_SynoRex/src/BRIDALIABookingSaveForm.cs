@@ -135,7 +135,7 @@ namespace SynoRex
         private int HawbairportPkey = 0;
         private int MawbairportPkey = 0;
         private int PartnerPkey = 0;
-        private string Ftpurl = "ftp://203.0.113.10/Consol/";
+        private string Ftpurl = consolDataHandler.strFtp;
         private bool MawbMode = false;
 
         private consolAgentHandler AgentHandle = new consolAgentHandler();

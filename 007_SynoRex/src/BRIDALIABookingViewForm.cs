@@ -123,7 +123,7 @@ namespace SynoRex
 
         private consolBookingHandler BookingHandle = new consolBookingHandler();
         private consolFileHandler FileHandle = new consolFileHandler();
-        private string Ftpurl = "ftp://203.0.113.10/Consol/";
+        private string Ftpurl = consolDataHandler.strFtp;
         
         #endregion
         private consolDataHandler DBHandle = new consolDataHandler();
