@@ -149,8 +149,7 @@ namespace ConsolCommons
                 // staff member who keeps the ID is not checked against itself.
                 if (!AgentstaffMode || AgentstaffData.consol_agentstaff_id != txtId.Text)
                 {
-                    string strWhere = string.Format("WHERE consol_agentstaff_id = N'{0}' ", txtId.Text.Replace("'", "''"));
-                    IAgentstaff Data = AgentstaffHandle.SelectOneData(strWhere);
+                    IAgentstaff Data = AgentstaffHandle.SelectListData(string.Empty).Find(s => string.Equals(s.consol_agentstaff_id, txtId.Text, StringComparison.OrdinalIgnoreCase));
                     if (Data != null) { MessageBox.Show("이미 등록된 ID입니다."); txtId.Focus(); return Validation; }
                 }
 

@@ -146,8 +146,7 @@ namespace ConsolCommons
                 // The ID is the login name, so no two consolidator staff members may share it.
                 if (!ConsolstaffMode || ConsolstaffData.consol_consolstaff_id != txtId.Text)
                 {
-                    string strWhere = string.Format("WHERE consol_consolstaff_id = N'{0}' ", txtId.Text.Replace("'", "''"));
-                    IConsolstaff Data = ConsolstaffHandle.SelectOneData(strWhere);
+                    IConsolstaff Data = ConsolstaffHandle.SelectListData(string.Empty).Find(s => string.Equals(s.consol_consolstaff_id, txtId.Text, StringComparison.OrdinalIgnoreCase));
                     if (Data != null) { MessageBox.Show("이미 등록된 ID입니다."); txtId.Focus(); return Validation; }
                 }
 

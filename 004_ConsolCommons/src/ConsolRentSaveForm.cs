@@ -138,8 +138,8 @@ namespace ConsolCommons
                 // checked against itself.
                 if (!RentMode || RentData.consol_rent_code != txtCode.Text)
                 {
-                    string strWhere = string.Format("WHERE consol_rent_code = N'{0}' AND consol_rent_fkey_consol = {1} ", txtCode.Text.Replace("'", "''"), ConsolPkey);
-                    IRent Data = RentHandle.SelectOneData(strWhere);
+                    string strWhere = string.Format("WHERE consol_rent_fkey_consol = {0} ", ConsolPkey);
+                    IRent Data = RentHandle.SelectListData(strWhere).Find(r => string.Equals(r.consol_rent_code, txtCode.Text, StringComparison.OrdinalIgnoreCase));
                     if (Data != null) { MessageBox.Show("이미 등록된 CODE입니다."); txtCode.Focus(); return Validation; }
                 }
 

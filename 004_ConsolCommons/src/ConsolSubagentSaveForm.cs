@@ -140,8 +140,8 @@ namespace ConsolCommons
                 // against itself.
                 if (!SubagentMode || SubagentData.consol_subagent_code != txtCode.Text)
                 {
-                    string strWhere = string.Format("WHERE consol_subagent_code = N'{0}' AND consol_subagent_fkey_agent = {1} ", txtCode.Text.Replace("'", "''"), AgentPkey);
-                    ISubagent Data = SubagentHandle.SelectOneData(strWhere);
+                    string strWhere = string.Format("WHERE consol_subagent_fkey_agent = {0} ", AgentPkey);
+                    ISubagent Data = SubagentHandle.SelectListData(strWhere).Find(s => string.Equals(s.consol_subagent_code, txtCode.Text, StringComparison.OrdinalIgnoreCase));
                     if (Data != null) { MessageBox.Show("이미 등록된 CODE입니다."); txtCode.Focus(); return Validation; }
                 }
 
