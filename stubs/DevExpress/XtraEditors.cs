@@ -168,8 +168,8 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return Editor.Text; }
-            set { Editor.Text = value; }
+            get { return Editor?.Text ?? string.Empty; }
+            set { if (Editor != null) Editor.Text = value; }
         }
 
         public event ButtonPressedEventHandler ButtonClick;
@@ -459,8 +459,12 @@ namespace DevExpress.XtraEditors
     /// A checked list whose items are CheckedListBoxItems; ItemCheck is raised after the state has
     /// changed, and a handler may set other items' states.
     /// </summary>
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         public CheckedListBoxControl()
         {
             Items.Changed = () =>
@@ -494,8 +498,12 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 }
