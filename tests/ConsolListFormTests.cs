@@ -18,10 +18,10 @@ namespace Tests
         static DialogResult Pick(Form form, string grid, string code, out List<string> shown)
         {
             List<string> rows = null;
-            Dialogs.WhenOpen<Form>(f => f == form, f =>
+            Ui.WhenOpen<Form>(f => f == form, f =>
             {
-                rows = Dialogs.Codes(Ui.Find<GridControl>(f, grid));
-                Dialogs.DoubleClick(Ui.Find<GridControl>(f, grid), code);
+                rows = Ui.Codes(Ui.Find<GridControl>(f, grid));
+                Ui.DoubleClick(Ui.Find<GridControl>(f, grid), code);
             });
             DialogResult result = form.ShowDialog();
             shown = rows;
@@ -33,23 +33,23 @@ namespace Tests
         {
             using (var list = new ConsolConsolListForm(false, "AG", 1))
             {
-                var grid = Dialogs.Shown(list, "gridConsol");
-                Assert.Contains("DCON", Dialogs.Codes(grid));
+                var grid = Ui.Shown(list, "gridConsol");
+                Assert.Contains("DCON", Ui.Codes(grid));
 
                 string code = null;
                 bool canSave = true;
-                Dialogs.WhenOpen<ConsolConsolSaveForm>(f => true, f =>
+                Ui.WhenOpen<ConsolConsolSaveForm>(f => true, f =>
                 {
                     code = Ui.Find<Control>(f, "txtCode").Text;
                     canSave = Ui.Find<Control>(f, "btnSave").Visible;
                     f.Close();
                 });
-                Dialogs.DoubleClick(grid, "DCON");
+                Ui.DoubleClick(grid, "DCON");
                 Assert.Equal("DCON", code);
                 Assert.False(canSave);
             }
             using (var other = new ConsolConsolListForm(false, "AG", -1))
-                Assert.Empty(Dialogs.Codes(Dialogs.Shown(other, "gridConsol")));
+                Assert.Empty(Ui.Codes(Ui.Shown(other, "gridConsol")));
         }
 
         [Fact]
@@ -66,7 +66,7 @@ namespace Tests
         public void AirlineListShowsTheAirlines()
         {
             using (var list = new ConsolAirlineListForm("AG"))
-                Assert.Subset(new HashSet<string>(Dialogs.Codes(Dialogs.Shown(list, "gridAirline"))), new HashSet<string> { "KE", "OZ", "LH" });
+                Assert.Subset(new HashSet<string>(Ui.Codes(Ui.Shown(list, "gridAirline"))), new HashSet<string> { "KE", "OZ", "LH" });
         }
 
         [Fact]
@@ -89,7 +89,7 @@ namespace Tests
                 Assert.Equal("DEMO PARTNER INC.", form.PartnerReturnData.consol_partner_englishname);
             }
             using (var other = new ConsolPartnerListForm(-1))
-                Assert.Empty(Dialogs.Codes(Dialogs.Shown(other, "gridPartner")));
+                Assert.Empty(Ui.Codes(Ui.Shown(other, "gridPartner")));
         }
 
         [Fact]
@@ -101,14 +101,14 @@ namespace Tests
                 Assert.Equal(1, form.SubagentReturnData.consol_subagent_fkey_agent);
             }
             using (var other = new ConsolSubagentListForm(-1))
-                Assert.Empty(Dialogs.Codes(Dialogs.Shown(other, "gridSubagent")));
+                Assert.Empty(Ui.Codes(Ui.Shown(other, "gridSubagent")));
         }
 
         [Fact]
         public void AgentPickerOffersOnlyAgentsNotYetLinkedToTheConsolidator()
         {
             using (var linked = new ConsolAgentListForm(true, "N", 1))
-                Assert.DoesNotContain("DAGT", Dialogs.Codes(Dialogs.Shown(linked, "gridAgent")));
+                Assert.DoesNotContain("DAGT", Ui.Codes(Ui.Shown(linked, "gridAgent")));
             using (var form = new ConsolAgentListForm(true, "N", -1))
             {
                 Assert.Equal(DialogResult.OK, Pick(form, "gridAgent", "DAGT", out _));
@@ -118,45 +118,4 @@ namespace Tests
     }
 
     // Dialogs the code under test opens, and the user's gestures on a grid.
-    static class Dialogs
-    {
-        // Runs act on the first visible form of type T that matches, once it opens (in the dialog's
-        // own message loop); a failing act closes the form so that the dialog returns.
-        public static void WhenOpen<T>(Func<T, bool> match, Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && match(f));
-                if (form == null) return;
-                timer.Dispose();
-                Ui.Pump();
-                try { act(form); }
-                catch (Exception ex) { Console.WriteLine(ex); form.Close(); }
-            };
-            timer.Start();
-        }
-
-        // The first-column values of the rows shown (the auto-filter row has none).
-        public static List<string> Codes(GridControl grid)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value as string).Where(v => v != null).ToList();
-        }
-
-        public static void DoubleClick(GridControl grid, string code)
-        {
-            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, code));
-            grid.CurrentCell = row.Cells[0];
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
-            Ui.Pump();
-        }
-
-        // A list as SynoRexForm shows it, its grid loaded.
-        public static GridControl Shown(Form form, string grid)
-        {
-            form.Show();
-            Ui.Pump();
-            return Ui.Find<GridControl>(form, grid);
-        }
-    }
 }

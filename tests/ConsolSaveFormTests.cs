@@ -42,7 +42,7 @@ namespace Tests
         // The same on a dialog that the button of another form opens.
         static void PressInDialog<T>(Form owner, string opener, string button, params string[] fields) where T : Form
         {
-            Dialogs.WhenOpen<T>(f => true, f => Press(f, button, fields));
+            Ui.WhenOpen<T>(f => true, f => Press(f, button, fields));
             Press(owner, opener);
         }
 
@@ -70,7 +70,7 @@ namespace Tests
                 using (var form = Open(new ConsolPartnerSaveForm(null, 1, false)))
                 {
                     // DEST from the airport picker behind the box's button
-                    Dialogs.WhenOpen<ConsolAirportListForm>(f => true, f => Dialogs.DoubleClick(Ui.Find<GridControl>(f, "gridAirport"), "NRT"));
+                    Ui.WhenOpen<ConsolAirportListForm>(f => true, f => Ui.DoubleClick(Ui.Find<GridControl>(f, "gridAirport"), "NRT"));
                     Ui.Find<Control>(form, "btnAirportCode").Controls.OfType<Button>().First().PerformClick();
                     Assert.Equal("TOKYO NARITA", Ui.Find<Control>(form, "txtAirportRemark").Text);
                     Press(form, "btnSave", "txtCode", where.Split('\'')[1], "txtEnglishname", "TEST PARTNER");
@@ -262,14 +262,14 @@ namespace Tests
                     Press(form, "btnSave", "txtCode", code, "txtName", "시험항공", "txtEnglishname", "TEST AIR");
                     agent = agents.SelectOneData(Where("consol_agent_code", code));
                     Assert.False(form.IsDisposed); // a new agent stays open for its staff, sub-agents and partners
-                    Assert.Equal(new[] { code }, Dialogs.Codes(Ui.Find<GridControl>(form, "gridSubagent")));
+                    Assert.Equal(new[] { code }, Ui.Codes(Ui.Find<GridControl>(form, "gridSubagent")));
 
                     PressInDialog<ConsolAgentstaffSaveForm>(form, "btnAgentstaffSave", "btnSave", "txtName", "시험 담당", "txtId", staffId, "txtPw", "pw");
                     PressInDialog<ConsolSubagentSaveForm>(form, "btnSubagentSave", "btnSave", "txtCode", sub, "txtEnglishname", "TEST SHIPPER");
                     PressInDialog<ConsolPartnerSaveForm>(form, "btnPartnerSave", "btnSave", "txtCode", partner, "btnAirportCode", "JFK", "txtEnglishname", "TEST PARTNER");
-                    Assert.Equal(new[] { "시험 담당" }, Dialogs.Codes(Ui.Find<GridControl>(form, "gridAgentstaff")));
-                    Assert.Equal(new[] { code, sub }.OrderBy(c => c), Dialogs.Codes(Ui.Find<GridControl>(form, "gridSubagent")));
-                    Assert.Equal(new[] { partner }, Dialogs.Codes(Ui.Find<GridControl>(form, "gridPartner")));
+                    Assert.Equal(new[] { "시험 담당" }, Ui.Codes(Ui.Find<GridControl>(form, "gridAgentstaff")));
+                    Assert.Equal(new[] { code, sub }.OrderBy(c => c), Ui.Codes(Ui.Find<GridControl>(form, "gridSubagent")));
+                    Assert.Equal(new[] { partner }, Ui.Codes(Ui.Find<GridControl>(form, "gridPartner")));
 
                     // DCON is the new agent's default consolidator; the set button clears and sets it
                     string where = string.Format("WHERE consol_consolagent_fkey_agent = {0} ", agent.consol_agent_pkey);
@@ -321,10 +321,10 @@ namespace Tests
 
                     PressInDialog<ConsolConsolstaffSaveForm>(form, "btnConsolstaffSave", "btnSave", "txtName", "혼재 담당", "txtId", staffId, "txtPw", "pw");
                     PressInDialog<ConsolRentSaveForm>(form, "btnRentSave", "btnSave", "txtCode", rent, "txtEnglishname", "TEST RENT", "txtIata", "17-3 6666/0000");
-                    Dialogs.WhenOpen<ConsolAgentListForm>(f => true, f => Dialogs.DoubleClick(Ui.Find<GridControl>(f, "gridAgent"), "DAGT"));
+                    Ui.WhenOpen<ConsolAgentListForm>(f => true, f => Ui.DoubleClick(Ui.Find<GridControl>(f, "gridAgent"), "DAGT"));
                     Press(form, "btnConsolagentAdd");
-                    Assert.Equal(new[] { "혼재 담당" }, Dialogs.Codes(Ui.Find<GridControl>(form, "gridConsolstaff")));
-                    Assert.Equal(new[] { rent }, Dialogs.Codes(Ui.Find<GridControl>(form, "gridRent")));
+                    Assert.Equal(new[] { "혼재 담당" }, Ui.Codes(Ui.Find<GridControl>(form, "gridConsolstaff")));
+                    Assert.Equal(new[] { rent }, Ui.Codes(Ui.Find<GridControl>(form, "gridRent")));
                     Assert.Contains("DAGT", Ui.Find<GridControl>(form, "gridConsolagent").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
 
                     booking.consol_booking_fkey_consol = consol.consol_consol_pkey;

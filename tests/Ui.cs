@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
 
 namespace Tests
 {
@@ -18,6 +20,31 @@ namespace Tests
         public static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true)[0];
+        }
+
+        // Clicks a bar or menu item by name, as a user clicks it in the form's bars.
+        public static void Click(Control root, string item)
+        {
+            foreach (ToolStrip strip in All(root).OfType<ToolStrip>())
+            {
+                ToolStripItem found = Items(strip.Items).FirstOrDefault(i => i.Name == item);
+                if (found != null) { found.PerformClick(); Pump(); return; }
+            }
+            throw new ArgumentException("no item " + item);
+        }
+
+        static IEnumerable<Control> All(Control root)
+        {
+            foreach (Control c in root.Controls) { yield return c; foreach (Control d in All(c)) yield return d; }
+        }
+
+        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem i in items)
+            {
+                yield return i;
+                if (i is ToolStripDropDownItem d) foreach (ToolStripItem j in Items(d.DropDownItems)) yield return j;
+            }
         }
 
         // Answers each message box that opens, in turn, with the next answer (the last one repeats),
@@ -43,6 +70,45 @@ namespace Tests
             }
 
             public void Dispose() { timer.Dispose(); }
+        }
+
+        // Runs act on the first visible form of type T that matches, once it opens (in the dialog's
+        // own message loop); a failing act closes the form so that the dialog returns.
+        public static void WhenOpen<T>(Func<T, bool> match, Action<T> act) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && match(f));
+                if (form == null) return;
+                timer.Dispose();
+                Ui.Pump();
+                try { act(form); }
+                catch (Exception ex) { Console.WriteLine(ex); form.Close(); }
+            };
+            timer.Start();
+        }
+
+        // The first-column values of the rows shown (the auto-filter row has none).
+        public static List<string> Codes(GridControl grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value as string).Where(v => v != null).ToList();
+        }
+
+        public static void DoubleClick(GridControl grid, string code)
+        {
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, code));
+            grid.CurrentCell = row.Cells[0];
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+            Ui.Pump();
+        }
+
+        // A list as SynoRexForm shows it, its grid loaded.
+        public static GridControl Shown(Form form, string grid)
+        {
+            form.Show();
+            Ui.Pump();
+            return Ui.Find<GridControl>(form, grid);
         }
     }
 }
