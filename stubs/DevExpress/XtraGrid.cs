@@ -104,6 +104,7 @@ namespace DevExpress.XtraGrid
         {
             IBindingList old = list as IBindingList;
             if (old != null) old.ListChanged -= ListChanged;
+            PropertyDescriptorCollection was = props;
             object ds = source;
             DataSet set = ds as DataSet;
             list = set != null && set.Tables.Contains(dataMember) ? set.Tables[dataMember].DefaultView
@@ -115,7 +116,12 @@ namespace DevExpress.XtraGrid
                 list = list.Cast<object>().OrderBy(key.GetValue, Comparer<object>.Default).ToList();
             IBindingList notifying = list as IBindingList;
             if (notifying != null) notifying.ListChanged += ListChanged;
-            ViewChanged();
+            // A list of the same fields (a reload) keeps the columns: the booking forms reload their file
+            // grid from a cell's click, after which Mono would paint the clicked cell of a removed column.
+            if (Columns.Count > 0 && was != null && props != null && was.Cast<PropertyDescriptor>().SequenceEqual(props.Cast<PropertyDescriptor>()))
+                RefreshRows();
+            else
+                ViewChanged();
         }
 
         /// <summary>The properties of the list's items: the fields the columns show.</summary>
