@@ -103,6 +103,36 @@ namespace Tests
             Ui.Pump();
         }
 
+        // Double-clicks the row that shows the data object that matches.
+        public static void DoubleClick<T>(GridControl grid, Func<T, bool> match)
+        {
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Tag is T && match((T)r.Tag)).Cells[0];
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+            Ui.Pump();
+        }
+
+        // Clicks a cell as a user does: the mouse pressed and let go over it.
+        public static void ClickCell(GridControl grid, int row, int column)
+        {
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(MouseEventArgs) }, null).Invoke(grid, new object[] { e });
+            Ui.Pump();
+        }
+
+        // Answers the next open or save file dialog (Mono's own form) with a path and its Open/Save button.
+        public static void ChooseFile(string path)
+        {
+            WhenOpen<Form>(f => f.GetType().Name == "DialogForm", f =>
+            {
+                object dialog = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                ((ComboBox)field("fileNameComboBox")).Text = path;
+                ((Button)field("openSaveButton")).PerformClick();
+            });
+        }
+
         // A list as SynoRexForm shows it, its grid loaded.
         public static GridControl Shown(Form form, string grid)
         {
