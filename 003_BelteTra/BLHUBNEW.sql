@@ -509,17 +509,19 @@ INSERT INTO TBL_CAPTURE (fis_code, fis_type, fis_name, fis_caption, fis_caption_
 '<?xml version="1.0" encoding="euc-kr"?>
 <Root text="ACME Air Waybill" class="TApplicationFrame" offset="" level="0">
   <Root-1 text="" class="MDIClient" wid="0" idx="1" rect="4,44,792,552" hwnd="1001" level="1" find="" capture="true" child="1">
-    <Root-1-1 text="House AWB" class="TfrmHouse" wid="0" idx="1" rect="4,4,784,544" hwnd="1002" level="2" capture="true" find="" child="10">
+    <Root-1-1 text="House AWB" class="TfrmHouse" wid="0" idx="1" rect="4,4,784,544" hwnd="1002" level="2" capture="true" find="" child="12">
       <Root-1-1-1 text="" class="TEdit" wid="101" idx="1" rect="100,20,300,20" hwnd="1003" level="3" capture="true" find="rect" field="Shipper" Item="1" child="0" />
       <Root-1-1-2 text="" class="TEdit" wid="102" idx="2" rect="100,44,300,20" hwnd="1004" level="3" capture="true" find="rect" field="Shipper" Item="2" child="0" />
       <Root-1-1-3 text="" class="TEdit" wid="103" idx="3" rect="100,68,300,20" hwnd="1005" level="3" capture="true" find="rect" field="Consignee" Item="1" child="0" />
-      <Root-1-1-4 text="Prepaid" class="TCheckBox" wid="104" idx="4" rect="412,20,80,20" hwnd="1006" level="3" capture="true" find="rect" field="FreightTermsPP" Item="1" child="0" />
-      <Root-1-1-5 text="Collect" class="TCheckBox" wid="105" idx="5" rect="412,44,80,20" hwnd="1007" level="3" capture="true" find="rect" field="FreightTermsPP" Item="2" child="0" />
-      <Root-1-1-6 text="" class="TComboBox" wid="106" idx="6" rect="412,68,80,20" hwnd="1008" level="3" capture="true" find="rect" field="PackageUnit" Item="1" child="0" />
-      <Root-1-1-7 text="" class="TEdit" wid="107" idx="7" rect="100,92,100,20" hwnd="1009" level="3" capture="true" find="rect" field="Package" Item="1" child="0" />
-      <Root-1-1-8 text="" class="TEdit" wid="108" idx="8" rect="100,116,100,20" hwnd="1010" level="3" capture="true" find="rect" field="ServiceType" Item="1" child="0" />
-      <Root-1-1-9 text="" class="TEdit" wid="109" idx="9" rect="212,116,100,20" hwnd="1011" level="3" capture="true" find="rect" field="ServiceType" Item="2" child="0" />
-      <Root-1-1-10 text="Shipper&apos;s load &amp; count" class="TCheckBox" wid="110" idx="10" rect="412,92,180,20" hwnd="1012" level="3" capture="true" find="rect" field="ShippersLoadNCount" Item="1" child="0" />
+      <Root-1-1-4 text="Prepaid" class="TCheckBox" wid="104" idx="4" rect="412,20,80,20" hwnd="1006" level="3" capture="true" find="rect" field="TermsAF" Item="1" child="0" />
+      <Root-1-1-5 text="Collect" class="TCheckBox" wid="105" idx="5" rect="412,44,80,20" hwnd="1007" level="3" capture="true" find="rect" field="TermsAF" Item="2" child="0" />
+      <Root-1-1-6 text="" class="TEdit" wid="131" idx="11" rect="100,148,200,20" hwnd="1030" level="3" capture="true" find="rect" field="HAWBNo" Item="1" child="0" />
+      <Root-1-1-7 text="" class="TEdit" wid="132" idx="12" rect="100,172,200,20" hwnd="1031" level="3" capture="true" find="rect" field="MAWBNo" Item="1" child="0" />
+      <Root-1-1-8 text="" class="TEdit" wid="133" idx="13" rect="100,196,200,20" hwnd="1032" level="3" capture="true" find="rect" field="Departure" Item="1" child="0" />
+      <Root-1-1-9 text="" class="TEdit" wid="134" idx="14" rect="100,220,200,20" hwnd="1033" level="3" capture="true" find="rect" field="Destination" Item="1" child="0" />
+      <Root-1-1-10 text="" class="TEdit" wid="135" idx="15" rect="100,244,100,20" hwnd="1034" level="3" capture="true" find="rect" field="FlightNo" Item="1" child="0" />
+      <Root-1-1-11 text="" class="TEdit" wid="136" idx="16" rect="212,244,100,20" hwnd="1035" level="3" capture="true" find="rect" field="FlightDate" Item="1" child="0" />
+      <Root-1-1-12 text="" class="TEdit" wid="137" idx="17" rect="100,268,300,20" hwnd="1036" level="3" capture="true" find="rect" field="Item" Item="1" child="0" />
     </Root-1-1>
   </Root-1>
 </Root>');

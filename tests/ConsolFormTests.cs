@@ -32,16 +32,6 @@ namespace Tests
             return form;
         }
 
-        // What a user does: focus the cell, type, leave the editor.
-        static void Type(GridControl grid, int row, int column, string text)
-        {
-            grid.CurrentCell = grid.Rows[row].Cells[column];
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = text;
-            grid.EndEdit();
-            Pump();
-        }
-
         static void Focus(GridControl grid, int row)
         {
             grid.CurrentCell = grid.Rows[row].Cells[0];
@@ -55,10 +45,10 @@ namespace Tests
             {
                 var grid = Find<GridControl>(form, "gridDimension");
                 Assert.Equal(2, grid.Rows.Count); // the row read back and the new-item row
-                Type(grid, 1, 0, "30");
-                Type(grid, 1, 1, "20");
-                Type(grid, 1, 2, "10");
-                Type(grid, 1, 3, "5");
+                Ui.Type(grid, 1, 0, "30");
+                Ui.Type(grid, 1, 1, "20");
+                Ui.Type(grid, 1, 2, "10");
+                Ui.Type(grid, 1, 3, "5");
                 Focus(grid, 0);
                 Assert.Equal(5m, grid.Rows[1].Cells[4].Value);
                 Assert.Equal(66.667m, grid.Rows[0].Cells[4].Value);
@@ -94,8 +84,8 @@ namespace Tests
             {
                 var grid = Find<GridControl>(form, "gridOCAgent");
                 Assert.Equal("1,525.50", Find<Control>(form, "numTotal").Text);
-                Type(grid, 2, 0, "Handling");
-                Type(grid, 2, 1, "100");
+                Ui.Type(grid, 2, 0, "Handling");
+                Ui.Type(grid, 2, 1, "100");
                 Find<Button>(form, "btnSave").PerformClick();
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal("Fee\r1500" + NL + "Doc\r25.5" + NL + "Handling\r100" + NL, form.OCReturnList);

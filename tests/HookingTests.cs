@@ -22,13 +22,8 @@ namespace Tests
         // Puts acme.txt, with each pair of strings replaced, on the desktop (a new file each time).
         void Desktop(params string[] replace)
         {
-            string text = File.ReadAllText(Path.Combine(Dir, "acme.txt"));
-            for (int i = 0; i < replace.Length; i += 2)
-                text = text.Replace(replace[i], replace[i + 1]);
             Dispose();
-            table = Path.Combine(Path.GetTempPath(), "user32-" + Guid.NewGuid().ToString("N") + ".txt");
-            File.WriteAllText(table, text);
-            Environment.SetEnvironmentVariable("USER32_WINDOWS", table);
+            table = Ui.Desktop(replace);
         }
 
         public void Dispose()

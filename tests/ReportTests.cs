@@ -1,8 +1,5 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using ConsolCommons;
 using ConsolDataHandles;
@@ -52,24 +49,6 @@ namespace Tests
             };
             timer.Start();
             return timer;
-        }
-
-        // The text of the PDF that cups-pdf writes after `since` (removed once read).
-        static string PrintedPdf(DateTime since)
-        {
-            string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-            for (int i = 0; i < 120; i++, Thread.Sleep(250))
-            {
-                FileInfo pdf = Directory.Exists(dir) ? new DirectoryInfo(dir).GetFiles("*.pdf").FirstOrDefault(f => f.LastWriteTime >= since && f.Length > 0) : null;
-                if (pdf == null) continue;
-                Thread.Sleep(500);
-                var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf.FullName + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-                string text = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                pdf.Delete();
-                return text;
-            }
-            throw new TimeoutException("no PDF in " + dir);
         }
 
         [Fact]
@@ -123,7 +102,7 @@ namespace Tests
                 preview.BlSetData("PDF", "H", "A", null, Hawb(booking), booking, true, 1);
                 Assert.Equal(DialogResult.OK, preview.ShowDialog());
             }
-            string pdf = PrintedPdf(since);
+            string pdf = Ui.PrintedPdf(since);
             Assert.Contains(booking.consol_booking_hawbno, pdf);
             Assert.Contains("SEOUL TRADING CO.", pdf);
             Assert.Contains("FREIGHT PREPAID", pdf);
@@ -155,7 +134,7 @@ namespace Tests
                     Ui.Find<Button>(form, "btnPrint").PerformClick();
                 }
                 Assert.True(form.IsDisposed);   // the preview answered OK
-                string pdf = PrintedPdf(since);
+                string pdf = Ui.PrintedPdf(since);
                 Assert.Contains("DEMO PARTNER INC.", pdf);
                 Assert.Contains(first.consol_booking_mawbno, pdf);
                 Assert.Contains(first.consol_booking_hawbno, pdf);

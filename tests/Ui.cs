@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -73,7 +75,7 @@ namespace Tests
         }
 
         // Runs act on the first visible form of type T that matches, once it opens (in the dialog's
-        // own message loop); a failing act closes the form so that the dialog returns.
+        // own message loop); a failing act closes every open dialog so that the test goes on.
         public static void WhenOpen<T>(Func<T, bool> match, Action<T> act) where T : Form
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -84,15 +86,60 @@ namespace Tests
                 timer.Dispose();
                 Ui.Pump();
                 try { act(form); }
-                catch (Exception ex) { Console.WriteLine(ex); form.Close(); }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex);
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
+                }
             };
             timer.Start();
+        }
+
+        // Puts hooking/acme.txt (the ACME Air Waybill program), each pair of strings replaced, on the
+        // user32 stand-in's desktop; returns the new window table's file, for the caller to delete.
+        public static string Desktop(params string[] replace)
+        {
+            string text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "hooking", "acme.txt"));
+            for (int i = 0; i < replace.Length; i += 2)
+                text = text.Replace(replace[i], replace[i + 1]);
+            string table = Path.Combine(Path.GetTempPath(), "user32-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(table, text);
+            Environment.SetEnvironmentVariable("USER32_WINDOWS", table);
+            return table;
+        }
+
+        // The text of the PDF that cups-pdf writes after `since` (removed once read).
+        public static string PrintedPdf(DateTime since)
+        {
+            string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            for (int i = 0; i < 120; i++, Thread.Sleep(250))
+            {
+                FileInfo pdf = Directory.Exists(dir) ? new DirectoryInfo(dir).GetFiles("*.pdf").FirstOrDefault(f => f.LastWriteTime >= since && f.Length > 0) : null;
+                if (pdf == null) continue;
+                Thread.Sleep(500);
+                var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf.FullName + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                string text = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                pdf.Delete();
+                return text;
+            }
+            throw new TimeoutException("no PDF in " + dir);
         }
 
         // The first-column values of the rows shown (the auto-filter row has none).
         public static List<string> Codes(GridControl grid)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value as string).Where(v => v != null).ToList();
+        }
+
+        // What a user does in a grid cell: focus it, type, leave the editor.
+        public static void Type(GridControl grid, int row, int column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+            Pump();
         }
 
         public static void DoubleClick(GridControl grid, string code)
