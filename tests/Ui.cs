@@ -171,13 +171,21 @@ namespace Tests
         // Answers the next open or save file dialog (Mono's own form) with a path and its Open/Save button.
         public static void ChooseFile(string path)
         {
-            WhenOpen<Form>(f => f.GetType().Name == "DialogForm", f =>
+            // Mono's dialog first says so where the user has no Desktop folder: that box is answered.
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
             {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(b => b.GetType().Name == "MessageBoxForm" && b.Visible).ToList())
+                    box.DialogResult = DialogResult.OK;
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.GetType().Name == "DialogForm" && d.Visible);
+                if (f == null) return;
+                timer.Dispose();
                 object dialog = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                 Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
                 ((ComboBox)field("fileNameComboBox")).Text = path;
                 ((Button)field("openSaveButton")).PerformClick();
-            });
+            };
+            timer.Start();
         }
 
         // A list as SynoRexForm shows it, its grid loaded.

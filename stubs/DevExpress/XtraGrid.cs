@@ -202,8 +202,9 @@ namespace DevExpress.XtraGrid
             return c;
         }
 
-        /// <summary>Shows the list again, keeping the focus on the same row position.</summary>
-        private void RefreshRows()
+        /// <summary>Shows the list again, keeping the focus on the same row position; a focus on the
+        /// auto-filter row moves to the first row, but while its text is being typed.</summary>
+        private void RefreshRows(bool filtering = false)
         {
             int index = CurrentCell?.RowIndex ?? -1;
             int column = CurrentCell?.ColumnIndex ?? 0;
@@ -224,7 +225,7 @@ namespace DevExpress.XtraGrid
                     if (filters.All(f => Convert.ToString(GetValue(item, f.Key)).StartsWith(f.Value, StringComparison.CurrentCultureIgnoreCase)))
                         ShowRow(Rows[Rows.Add()], item);
                 if (ShowsNewItemRow) Rows[Rows.Add()].HeaderCell.Value = "*";
-                if (Rows.Count > 0 && Visible) CurrentCell = Rows[Math.Min(index < 0 ? First : index, Rows.Count - 1)].Cells[column];
+                if (Rows.Count > 0 && Visible) CurrentCell = Rows[Math.Min(index < 0 || (index < First && !filtering) ? First : index, Rows.Count - 1)].Cells[column];
             }
             finally
             {
@@ -278,7 +279,7 @@ namespace DevExpress.XtraGrid
                     filters[field] = Convert.ToString(row.Cells[e.ColumnIndex].Value);
                     BeginInvoke((Action)(() =>
                     {
-                        RefreshRows();
+                        RefreshRows(true);
                         mainView?.RaiseColumnFilterChanged();
                     }));
                 }
@@ -290,7 +291,7 @@ namespace DevExpress.XtraGrid
                     (row.Tag as IEditableObject)?.EndEdit();
                     (list as BindingSource)?.EndEdit();
                     refreshing = false;
-                    BeginInvoke((Action)RefreshRows);
+                    BeginInvoke((Action)(() => RefreshRows()));
                 }
                 else
                 {
