@@ -203,7 +203,7 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>Shows the list again, keeping the focus on the same row position; a focus on the
-        /// auto-filter row moves to the first row, but while its text is being typed.</summary>
+        /// auto-filter row moves to the first row, except while its text is being typed.</summary>
         private void RefreshRows(bool filtering = false)
         {
             int index = CurrentCell?.RowIndex ?? -1;
