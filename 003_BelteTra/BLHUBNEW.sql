@@ -162,7 +162,8 @@ BEGIN
     s.package, s.package_unit, s.weight, s.weight_unit, s.measure, s.measure_unit, s.cntr_no, s.seal_no, NOW(), NOW(),
     s.attach_ci, s.attach_pl, s.issue_org_bl, s.service_type, s.send_ams_info
   FROM TBL_SR s WHERE s.sr_seq = sr_seq;
-  SET insert_seq = LAST_INSERT_ID();
+  SET insert_seq = IF(ROW_COUNT() > 0, LAST_INSERT_ID(), NULL);
+  IF insert_seq IS NOT NULL THEN
   INSERT INTO TBL_RECEIVE_BOX (sr_seq, cid, cid_from, user_id_from, sr_seq_from, sr_status, ref_no, from_bcs_sr_pkey)
   SELECT insert_seq, to_cid, from_cid, from_user_id, sr_seq, 2, s.ref_no, from_bcs_sr_pkey
   FROM TBL_SR s WHERE s.sr_seq = sr_seq;
@@ -171,6 +172,7 @@ BEGIN
   ELSE
     INSERT INTO TBL_SEND_BOX (sr_seq, cid, user_id, cid_to, sr_seq_to, sr_status)
     VALUES (sr_seq, from_cid, from_user_id, to_cid, insert_seq, 2);
+  END IF;
   END IF;
 END //
 
@@ -189,13 +191,15 @@ BEGIN
     s.package, s.package_unit, s.weight, s.weight_unit, s.measure, s.measure_unit, s.cntr_no, s.seal_no, NOW(), NOW(),
     s.attach_ci, s.attach_pl, s.issue_org_bl, s.service_type, s.send_ams_info
   FROM TBL_SR s WHERE s.sr_seq = sr_seq;
-  SET insert_seq = LAST_INSERT_ID();
+  SET insert_seq = IF(ROW_COUNT() > 0, LAST_INSERT_ID(), NULL);
+  IF insert_seq IS NOT NULL THEN
   INSERT INTO TBL_SEND_BOX (sr_seq, cid, user_id, cid_to, sr_status)
   VALUES (insert_seq, cid, user_id, (SELECT b.cid_to FROM TBL_SEND_BOX b WHERE b.sr_seq = sr_seq), 1);
   INSERT INTO TBL_CNTR SELECT insert_seq, c.cntr_no, c.seal_no, c.package, c.package_unit, c.weight, c.weight_unit,
     c.measure, c.measure_unit FROM TBL_CNTR c WHERE c.sr_seq = sr_seq;
   INSERT INTO TBL_EPNO SELECT insert_seq, e.ep_no, e.package, e.package_unit, e.weight, e.weight_unit,
     e.divide_shipping, e.divide_num, e.same_packing, e.packing, e.packing_qty FROM TBL_EPNO e WHERE e.sr_seq = sr_seq;
+  END IF;
 END //
 
 CREATE PROCEDURE bsp_insert_cntr(IN sr_seq BIGINT, IN cntr_no VARCHAR(50), IN seal_no VARCHAR(50), IN package BIGINT,
@@ -367,7 +371,7 @@ BEGIN
   FROM TBL_MEMBER m WHERE m.user_id = uid;
 END //
 
--- FIS hooking definitions (fis_name is sent as the code by both callers)
+-- FIS hooking definitions
 CREATE PROCEDURE bsp_insert_fis_data(IN fis_code VARCHAR(50), IN fis_type VARCHAR(20), IN fis_name VARCHAR(50),
   IN `offset` INT, IN offset_air INT, IN fis_caption VARCHAR(255), IN fis_caption_air VARCHAR(255),
   IN use_house_port_code CHAR(1), IN import_unknown_clause CHAR(1), IN attr1 VARCHAR(50), IN attr2 VARCHAR(50),

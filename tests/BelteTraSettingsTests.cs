@@ -55,6 +55,11 @@ namespace Tests
             Assert.False(rc.setUserFISData(f.FwdUser, "admin = 'Y', user_id", "x", ref msg));
             Assert.True(rc.selectMember(f.FwdUser, ref md, ref msg), msg);
             Assert.Equal("H" + f.Id, md.export_house_code);
+
+            // Member ids are 20 characters: a long id is not read as another member's shorter one.
+            f.Exec("INSERT INTO TBL_MEMBER (user_id, cid, password, user_name, u_level, admin) VALUES (CONCAT('m', @id, 'x'), @fwd, 'pw', 'short', '1', 'N'), (CONCAT('m', @id, 'xlong'), @fwd, 'pw', 'long', '1', 'N')");
+            Assert.True(rc.selectMember("m" + f.Id + "xlong", ref md, ref msg), msg);
+            Assert.Equal("long", md.uname);
         }
 
         [Fact]
@@ -87,15 +92,16 @@ namespace Tests
         [Fact]
         public void FisHookingDefinitions()
         {
-            FISDATA fd = new FISDATA { code = f.Fwd, fis_type = f.Id, caption = "CAP", caption_air = "CAP AIR", offset_air = 2, import_master_air = "<Root/>" };
+            FISDATA fd = new FISDATA { code = f.Fwd, fis_type = f.Id, name = "NAME", caption = "CAP", caption_air = "CAP AIR", offset_air = 2, import_master_air = "<Root/>" };
             Assert.True(rc.makeNewFISData(fd, ref msg), msg);
             FISDATA got = new FISDATA();
             Assert.True(rc.getFISData(" " + f.Fwd + " ", ref got, ref msg), msg);
-            Assert.Equal(("CAP AIR", 2, "<Root/>"), (got.caption_air, got.offset_air, got.import_master_air));
+            Assert.Equal(("CAP AIR", 2, "<Root/>", "NAME"), (got.caption_air, got.offset_air, got.import_master_air, got.name));
             fd.caption_air = "NEW";
+            fd.name = "NEW NAME";
             Assert.True(rc.setFISData(f.Fwd, fd, ref msg), msg);
             Assert.True(rc.selectFISDATA(f.Fwd, ref got, ref msg), msg);
-            Assert.Equal("NEW", got.caption_air);
+            Assert.Equal(("NEW", "NEW NAME"), (got.caption_air, got.name));
             Assert.True(rc.selectFISDATAList(ref arr, f.Id, ref msg), msg);
             Assert.Equal(f.Fwd, ((FISDATA)Assert.Single(arr)).code);
             Assert.True(rc.selectFISDATAList(ref arr, ref msg), msg);
@@ -110,13 +116,16 @@ namespace Tests
         [Fact]
         public void FisSystems()
         {
-            FISINFO fi = new FISINFO { fis_code = f.Fwd, fis_name = "N1", manufacture = "M", fis_version = "1", remark = "" };
+            // A system taken out of use (use_yn false) is saved and changed as such.
+            FISINFO fi = new FISINFO { fis_code = f.Fwd, fis_name = "N1", manufacture = "M", fis_version = "1", remark = "", use_yn = false };
             Assert.True(rc.makeNewFISINFO(fi, ref msg), msg);
+            Assert.True(rc.selectFISINFOList(ref arr, ref msg), msg);
+            Assert.False(arr.Cast<FISINFO>().Single(o => o.fis_code == f.Fwd).use_yn);
             fi.fis_name = "N2";
             Assert.True(rc.updateFISINFO(fi, ref msg), msg);
             Assert.True(rc.selectFISINFOList(ref arr, ref msg), msg);
             FISINFO got = arr.Cast<FISINFO>().Single(o => o.fis_code == f.Fwd);
-            Assert.Equal(("N2", true), (got.fis_name, got.use_yn));
+            Assert.Equal(("N2", false), (got.fis_name, got.use_yn));
         }
 
         [Fact]

@@ -24,8 +24,8 @@ namespace Tests
             Exec("INSERT INTO TBL_MEMBER (user_id, cid, password, user_name, u_level, admin) VALUES (@fu, @fwd, 'pw', @fu, '1', 'Y'), (@tu, @trd, 'pw', @tu, '1', 'N')");
         }
 
-        // Runs one statement with @fwd, @trd, @fu, @tu and @id bound to this run's values.
-        public void Exec(string sql)
+        // Runs one statement with @fwd, @trd, @fu, @tu and @id bound to this run's values; returns its first value.
+        public object Exec(string sql)
         {
             using (var con = new SqlConnection(ConfigurationManager.ConnectionStrings["BLHUBNEW"].ConnectionString))
             {
@@ -36,7 +36,7 @@ namespace Tests
                 cmd.Parameters.AddWithValue("@fu", FwdUser);
                 cmd.Parameters.AddWithValue("@tu", TrdUser);
                 cmd.Parameters.AddWithValue("@id", Id);
-                cmd.ExecuteNonQuery();
+                return cmd.ExecuteScalar();
             }
         }
 
@@ -94,7 +94,7 @@ namespace Tests
 
         public static CONTAINERDATA Cntr(string no) => new CONTAINERDATA { cntr_no = no, seal_no = "S" + no, package = 5, package_unit = "PKG", weight = 50m, weight_unit = "KGS", measure = 0.5m, measure_unit = "CBM" };
         public static EPNODATA EpNo(string no) => new EPNODATA { ep_no = no, package = 5, package_unit = "PKG", weight = 50m, weight_unit = "KGS", divide_shipping = "n", divide_num = 0, same_packing = "y", packing = "ctn", packing_qty = 5 };
-        public static ASHIPPERDATA AShipper(string blno) => new ASHIPPERDATA { edi_blno = blno, shipper = "S2", consignee = "C2", notify = "N2", package = 1, package_unit = "PKG", weight = 1m, weight_unit = "KGS", measure = 1m, measure_unit = "CBM", mark_no = "M2", desc_goods = "D2" };
+        public static ASHIPPERDATA AShipper(string blno) => new ASHIPPERDATA { edi_blno = blno, shipper = "S2", consignee = "C2", notify = "N2", notify_same = 1, package = 1, package_unit = "PKG", weight = 1m, weight_unit = "KGS", measure = 1m, measure_unit = "CBM", mark_no = "M2", desc_goods = "D2" };
     }
 
     // BelteTra issue 5: log in and the shipping-request jobs, through RemotingClass against BLHUBNEW.
@@ -152,7 +152,7 @@ namespace Tests
             Assert.Equal(("E1", "N", "CTN"), (((EPNODATA)arr[0]).ep_no, ((EPNODATA)arr[0]).divide_shipping, ((EPNODATA)arr[0]).packing));
             ASHIPPERDATA ad = new ASHIPPERDATA();
             Assert.True(rc.selectAShipper(seq, ref ad, ref msg), msg);
-            Assert.Equal(("A1", "N", 0), (ad.edi_blno, ad.is_null, ad.notify_same));
+            Assert.Equal(("A1", "N", 1), (ad.edi_blno, ad.is_null, ad.notify_same));
         }
 
         [Fact]
@@ -210,13 +210,22 @@ namespace Tests
             Assert.True(rc.selectEPNO(to, ref arr, ref msg), msg);
             Assert.Single(arr);
             Assert.True(rc.selectAShipperList(to, ref arr, ref msg), msg);
-            Assert.Single(arr);
+            Assert.Equal(1, ((ASHIPPERDATA)Assert.Single(arr)).notify_same);
             Assert.True(rc.selectSR(seq, ref sd, ref msg, 1), msg);
             Assert.Equal("전송", sd.status_text);
             DataTable dt = null;
             Assert.True(rc.getBCSSRStatusList("'" + key + "'", ref dt, ref msg), msg);
             Assert.Equal(1, dt.Rows.Count);
             Assert.Equal(to, Convert.ToInt64(dt.Rows[0]["sr_seq"]));
+        }
+
+        [Fact]
+        public void SendOrCopyOfAMissingRequestFailsAndWritesNoBox()
+        {
+            long to, copy = 0;
+            Assert.False(rc.sendSR(out to, -1, f.Fwd, f.Trd, f.TrdUser));
+            Assert.False(rc.copySR(-1, f.Trd, f.TrdUser, ref copy, ref msg));
+            Assert.Equal(0L, Convert.ToInt64(f.Exec("SELECT COUNT(*) FROM TBL_SEND_BOX WHERE cid = @trd AND sr_seq <= 0")));
         }
 
         [Fact]

@@ -807,9 +807,8 @@ namespace BelteTra
 				param.Value = fi.fis_version;
 				param				= cmd.Parameters.Add("@remark", System.Data.SqlDbType.Text);
 				param.Value = fi.remark;
-				// use_yn is always sent as "Y". The use_yn field of fi is not read.
 				param				= cmd.Parameters.Add("@use_yn", System.Data.SqlDbType.Char, 1);
-				param.Value = "Y";
+				param.Value = fi.use_yn ? "Y" : "N";
 
 				int					iResult = cmd.ExecuteNonQuery();
 
@@ -854,9 +853,8 @@ namespace BelteTra
 				param.Value = fi.fis_version;
 				param				= cmd.Parameters.Add("@remark", System.Data.SqlDbType.Text);
 				param.Value = fi.remark;
-				// As on insert, use_yn is sent as "Y" no matter what fi.use_yn holds.
 				param				= cmd.Parameters.Add("@use_yn", System.Data.SqlDbType.Char, 1);
-				param.Value = "Y";
+				param.Value = fi.use_yn ? "Y" : "N";
 
 				int					iResult = cmd.ExecuteNonQuery();
 

@@ -396,6 +396,9 @@ namespace BelteTra
                     // 통지처 정보 
                     pm = cmd.Parameters.Add("@notify", SqlDbType.VarChar, 1024);
                     pm.Value = ad.notify;
+                    // 동일 통지처
+                    pm = cmd.Parameters.Add("@notify_same", SqlDbType.Int);
+                    pm.Value = ad.notify_same;
                     // 화물표시
                     pm = cmd.Parameters.Add("@mark_no", SqlDbType.Text);
                     pm.Value = ad.mark_no;
@@ -485,6 +488,9 @@ namespace BelteTra
                     // 통지처 정보 
                     pm = cmd.Parameters.Add("@notify", SqlDbType.VarChar, 1024);
                     pm.Value = ad.notify;
+                    // 동일 통지처
+                    pm = cmd.Parameters.Add("@notify_same", SqlDbType.Int);
+                    pm.Value = ad.notify_same;
                     // 화물표시
                     pm = cmd.Parameters.Add("@mark_no", SqlDbType.Text);
                     pm.Value = ad.mark_no;

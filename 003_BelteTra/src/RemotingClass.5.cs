@@ -602,7 +602,7 @@ namespace BelteTra
 				cmd = new SqlCommand("bsp_select_member",conn);
 				cmd.CommandType = CommandType.StoredProcedure;
 
-				pcid = cmd.Parameters.Add("@uid",SqlDbType.VarChar,10);
+				pcid = cmd.Parameters.Add("@uid",SqlDbType.VarChar,20);
 				pcid.Value = uid.Trim();
 				
 				rdr = cmd.ExecuteReader();

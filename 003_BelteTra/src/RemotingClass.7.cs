@@ -337,7 +337,7 @@ namespace BelteTra
                 p = cmd.Parameters.Add("@fis_type", SqlDbType.VarChar, 20);
                 p.Value = fd.fis_type;
                 p = cmd.Parameters.Add("@fis_name", SqlDbType.VarChar, 50);
-                p.Value = fd.code;
+                p.Value = fd.name;
                 p = cmd.Parameters.Add("@offset", SqlDbType.Int);
                 p.Value = fd.offset;
                 p = cmd.Parameters.Add("@offset_air", SqlDbType.Int);
@@ -507,7 +507,7 @@ namespace BelteTra
                 p = cmd.Parameters.Add("@fis_type", SqlDbType.VarChar, 20);
                 p.Value = fd.fis_type;
                 p = cmd.Parameters.Add("@fis_name", SqlDbType.VarChar, 50);
-                p.Value = fd.code;
+                p.Value = fd.name;
                 p = cmd.Parameters.Add("@offset", SqlDbType.Int);
                 p.Value = fd.offset;
                 p = cmd.Parameters.Add("@offset_air", SqlDbType.Int);

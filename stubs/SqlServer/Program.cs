@@ -16,7 +16,8 @@
 //    parameters come back as RETURNVALUE tokens in the type the caller declared. Each result set the
 //    procedure SELECTs comes back as a result set, in order; no RETURN value is kept (status 0).
 //  - Transaction-manager requests begin, commit and roll back a MariaDB transaction on the session,
-//    which reads committed data as SQL Server does by default (no gap locks between saves).
+//    which reads committed data as SQL Server does by default (no gap locks between saves). What
+//    a session leaves open when its client goes away is rolled back.
 //  - Results: int as int, bigint as bigint (a computed bigint such as COUNT(*) as int, as SQL
 //    Server types it), decimal, float, datetime, TINYINT(1)/BIT(1) as bit, other values as nvarchar.
 //    A MariaDB error comes back as an ERROR token with MariaDB's number and message.
@@ -102,7 +103,12 @@ namespace SqlServerStandIn
             }
             catch (IOException) { }
             catch (Exception e) { Console.Error.WriteLine(e); }
-            finally { db?.Dispose(); client.Close(); }
+            finally
+            {
+                try { Reset(); } catch (Exception) { }   // a closed session's open transaction is rolled back
+                db?.Dispose();
+                client.Close();
+            }
         }
 
         static byte[] Prelogin()
@@ -155,7 +161,7 @@ namespace SqlServerStandIn
             return packetSize;
         }
 
-        // A pooled connection taken again: its open transaction, if any, ends.
+        // A pooled connection taken again, or a closed session: its open transaction, if any, ends.
         void Reset()
         {
             if (transaction != 0) { Exec("ROLLBACK"); transaction = 0; }
