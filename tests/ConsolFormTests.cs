@@ -108,25 +108,42 @@ namespace Tests
         }
 
         // The GOP trucking list as SynoRexForm opens it for the agent DAGT, over the sample trucking
-        // bookings (dated the day trucking2DB was loaded): the range shows them and their totals.
+        // bookings (dated the day trucking2DB was loaded) and one more dispatched but not yet picked
+        // up: the range shows them and their totals; without a start date nothing is searched.
         [Fact]
         public void TruckingListShowsTheAgentsBookingsInTheDateRange()
         {
-            DateTime day = DateTime.Parse(new truckingBookingHandler().SelectOneData("WHERE trucking_booking_status = N'픽업' ").trucking_booking_pickuprealdate);
-            using (var form = Open(new ConsolTruckingListForm("A", "DAGT")))
+            var bookings = new truckingBookingHandler();
+            DateTime day = DateTime.Parse(bookings.SelectOneData("WHERE trucking_booking_status = N'픽업' ").trucking_booking_pickuprealdate);
+            truckingDataTypes.IBooking dispatched = bookings.SelectOneData("WHERE trucking_booking_status = N'배차' ");
+            dispatched.trucking_booking_pickuprealdate = "";
+            dispatched.trucking_booking_awb = Guid.NewGuid().ToString("N").Substring(0, 11);
+            bookings.trucking_booking_tbl_Insert(dispatched);
+            try
             {
-                Find<DateEdit>(form, "dateBefore").DateTime = day;
-                Find<DateEdit>(form, "dateAfter").DateTime = day;
-                Find<Button>(form, "btnSearch").PerformClick();
-                Pump();
-                Assert.Equal("2 10 1,551", Find<Control>(form, "numCount").Text + " " + Find<Control>(form, "numPcs").Text + " " + Find<Control>(form, "numGwt").Text);
+                using (var boxes = new Ui.Boxes())
+                using (var form = Open(new ConsolTruckingListForm("A", "DAGT")))
+                {
+                    Find<DateEdit>(form, "dateBefore").DateTime = day;
+                    Find<DateEdit>(form, "dateAfter").DateTime = day;
+                    Find<Button>(form, "btnSearch").PerformClick();
+                    Pump();
+                    Assert.Equal("3 10 1,851", Find<Control>(form, "numCount").Text + " " + Find<Control>(form, "numPcs").Text + " " + Find<Control>(form, "numGwt").Text);
 
-                Find<DateEdit>(form, "dateBefore").DateTime = day.AddDays(-3);
-                Find<DateEdit>(form, "dateAfter").DateTime = day.AddDays(-1);
-                Find<Button>(form, "btnSearch").PerformClick();
-                Pump();
-                Assert.Empty((System.Collections.IList)Find<GridControl>(form, "gridTrucking").DataSource);
+                    Find<DateEdit>(form, "dateBefore").DateTime = day.AddDays(-3);
+                    Find<DateEdit>(form, "dateAfter").DateTime = day.AddDays(-1);
+                    Find<Button>(form, "btnSearch").PerformClick();
+                    Pump();
+                    Assert.Empty((System.Collections.IList)Find<GridControl>(form, "gridTrucking").DataSource);
+
+                    Find<DateEdit>(form, "dateBefore").EditValue = null;
+                    Find<Button>(form, "btnSearch").PerformClick();
+                    Pump();
+                    Assert.Equal(new[] { "조회기간을 선택해 주세요." }, boxes.Texts);
+                    Assert.Empty((System.Collections.IList)Find<GridControl>(form, "gridTrucking").DataSource);
+                }
             }
+            finally { bookings.trucking_booking_tbl_Delete(bookings.SelectOneData("WHERE trucking_booking_awb = N'" + dispatched.trucking_booking_awb + "' ")); }
         }
     }
 }

@@ -267,7 +267,9 @@ namespace Tests
                     PressInDialog<ConsolAgentstaffSaveForm>(form, "btnAgentstaffSave", "btnSave", "txtName", "시험 담당", "txtId", staffId, "txtPw", "pw");
                     PressInDialog<ConsolSubagentSaveForm>(form, "btnSubagentSave", "btnSave", "txtCode", sub, "txtEnglishname", "TEST SHIPPER");
                     PressInDialog<ConsolPartnerSaveForm>(form, "btnPartnerSave", "btnSave", "txtCode", partner, "btnAirportCode", "JFK", "txtEnglishname", "TEST PARTNER");
-                    Assert.Equal(new[] { "시험 담당" }, Ui.Codes(Ui.Find<GridControl>(form, "gridAgentstaff")));
+                    GridControl staff = Ui.Find<GridControl>(form, "gridAgentstaff");
+                    Assert.Equal(new[] { "시험 담당" }, Ui.Codes(staff));
+                    Assert.Equal("전체", staff.Rows.Cast<DataGridViewRow>().Single(r => r.Tag is IAgentstaff).Cells.Cast<DataGridViewCell>().Single(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.OwningColumn.Tag).FieldName == "consol_grid_show").Value);
                     Assert.Equal(new[] { code, sub }.OrderBy(c => c), Ui.Codes(Ui.Find<GridControl>(form, "gridSubagent")));
                     Assert.Equal(new[] { partner }, Ui.Codes(Ui.Find<GridControl>(form, "gridPartner")));
 

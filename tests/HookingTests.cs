@@ -167,7 +167,10 @@ namespace Tests
         public void SetImportDataFillsAShippingRequest()
         {
             Desktop();
-            Capture cap = Imported(Mapping);
+            // The mapping also binds the HAWB and MAWB numbers, as the HAWB/MAWB Get mappings do.
+            Capture cap = Imported(Mapping.Replace("    </Root-1-1>",
+                "      <Root-1-1-11 text=\"\" class=\"TEdit\" wid=\"131\" idx=\"11\" rect=\"100,148,200,20\" level=\"3\" capture=\"true\" find=\"rect\" field=\"HAWBNo\" Item=\"1\" child=\"0\" />\n"
+                + "      <Root-1-1-12 text=\"\" class=\"TEdit\" wid=\"132\" idx=\"12\" rect=\"100,172,200,20\" level=\"3\" capture=\"true\" find=\"rect\" field=\"MAWBNo\" Item=\"1\" child=\"0\" />\n    </Root-1-1>"));
             SRDATA sd = new SRDATA();
             cap.setImportData(ref sd);
             Assert.Equal("KOREA TRADING CO\r\nSEOUL KOREA", sd.shipper);
@@ -175,11 +178,14 @@ namespace Tests
             Assert.Equal(1, sd.freight_term);
             Assert.Equal(1200, sd.package);
             Assert.Equal("CTN", sd.package_unit);
+            Assert.Equal(("H0001", "180-1234 5675"), (sd.hno, sd.mno));
 
             string service = "";
+            sd.hno = sd.mno = "";
             cap.setImportData(ref sd, ref service);
             Assert.Equal("CY/CFS", service);
             Assert.Equal("\"SHIPPER'S LOAD & COUNT\"", sd.shippers_loadNCount);
+            Assert.Equal(("H0001", "180-1234 5675"), (sd.hno, sd.mno));
         }
 
         [Fact]

@@ -92,6 +92,18 @@ namespace Tests
         }
 
         [Fact]
+        public void CargoEntryReportSplitsTheMasterNumberAfterTheAirlinePrefix()
+        {
+            IBooking booking = Booking("A");
+            booking.consol_booking_mawbno = "988-2200 7731";
+            var report = new ConsolEnterdocReportForm(new PrintingSystem());
+            report.SetData(1, booking, 12, "", "");
+            string[] texts = report.Bands.SelectMany(b => b.Controls).Select(c => c.Text).ToArray();
+            Assert.Contains("988", texts);
+            Assert.Contains("2200 7731", texts);
+        }
+
+        [Fact]
         public void HawbPreviewPrintsToThePdfPrinterAndClosesWithOk()
         {
             IBooking booking = Booking("AGENT");

@@ -2826,15 +2826,15 @@ namespace ZenneTec.Hooking
 			}
 
 			// HouseNo
-			if (this.htImport.ContainsKey("HouseNo1"))
+			if (this.htImport.ContainsKey("HAWBNo1"))
 			{
-				sd.hno = this.htImport["HouseNo1"].ToString();
+				sd.hno = this.htImport["HAWBNo1"].ToString();
 			}
 
 			// MasterNo
-			if (this.htImport.ContainsKey("MasterNo1"))
+			if (this.htImport.ContainsKey("MAWBNo1"))
 			{
-				sd.mno = this.htImport["MasterNo1"].ToString();
+				sd.mno = this.htImport["MAWBNo1"].ToString();
 			}
 			
 			// BookingNo
@@ -3345,15 +3345,15 @@ namespace ZenneTec.Hooking
 			}
 
 			// HouseNo
-			if (this.htImport.ContainsKey("HouseNo1"))
+			if (this.htImport.ContainsKey("HAWBNo1"))
 			{
-				sd.hno = this.htImport["HouseNo1"].ToString();
+				sd.hno = this.htImport["HAWBNo1"].ToString();
 			}
 
 			// MasterNo
-			if (this.htImport.ContainsKey("MasterNo1"))
+			if (this.htImport.ContainsKey("MAWBNo1"))
 			{
-				sd.mno = this.htImport["MasterNo1"].ToString();
+				sd.mno = this.htImport["MAWBNo1"].ToString();
 			}
 			
 			// BookingNo

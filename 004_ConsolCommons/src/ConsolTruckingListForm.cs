@@ -131,8 +131,9 @@ namespace ConsolCommons
             try
             {
                 //검색조건 확인하기
-                if (Validation())
-                    WhereQuery = SearchData();
+                if (!Validation())
+                    return;
+                WhereQuery = SearchData();
 
                 //자료 불러오기
                 List<truckingDataTypes.IBooking> Booking = BookingHandle.SelectListData(WhereQuery);
@@ -174,13 +175,11 @@ namespace ConsolCommons
                         }
 
                         // Substring(5, 5) keeps characters 5 to 9, so "2024-03-15" shows as
-                        // "03-15"; a value shorter than 10 characters throws and aborts the whole
-                        // list.
-                        Trucking.consol_trucking_endestdate = Booking[i].trucking_booking_arriveestdate.Substring(5, 5);
+                        // "03-15"; a value shorter than 10 characters shows as it is.
+                        Trucking.consol_trucking_endestdate = Booking[i].trucking_booking_arriveestdate.Length < 10 ? Booking[i].trucking_booking_arriveestdate : Booking[i].trucking_booking_arriveestdate.Substring(5, 5);
                         Trucking.consol_trucking_endesttime = Booking[i].trucking_booking_arriveesttime;
-                        // Same cut as the arrival date; a booking without a real pickup date
-                        // string long enough to cut throws here.
-                        Trucking.consol_trucking_pickuprealdate = Booking[i].trucking_booking_pickuprealdate.Substring(5, 5);
+                        // Same cut as the arrival date (a booking not yet picked up has none).
+                        Trucking.consol_trucking_pickuprealdate = Booking[i].trucking_booking_pickuprealdate.Length < 10 ? Booking[i].trucking_booking_pickuprealdate : Booking[i].trucking_booking_pickuprealdate.Substring(5, 5);
                         Trucking.consol_trucking_pickuprealtime = Booking[i].trucking_booking_pickuprealtime;
 
                         Trucking.consol_trucking_realpcs = Booking[i].trucking_booking_realpcs.ToString("#,#");

@@ -69,11 +69,11 @@ namespace ConsolCommons
                 }
                 else if(BookingData.consol_booking_mawbno.Length == 13)
                 {
-                    // A 13-character number splits into its first 4 characters and everything from
-                    // index 5, leaving out index 4. Any other length leaves all three MAWB labels
-                    // at their designer text.
-                    mawbno1.Text = BookingData.consol_booking_mawbno.Substring(0, 4);
-                    mawbno2.Text = BookingData.consol_booking_mawbno.Substring(5);
+                    // A 13-character number splits as a 12-character one: the airline prefix, then
+                    // the rest after the dash. Any other length leaves all three MAWB labels at
+                    // their designer text.
+                    mawbno1.Text = BookingData.consol_booking_mawbno.Substring(0, 3);
+                    mawbno2.Text = BookingData.consol_booking_mawbno.Substring(4);
                     mawbno.Text = BookingData.consol_booking_mawbno;
                 }
 

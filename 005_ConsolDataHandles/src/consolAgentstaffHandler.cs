@@ -258,6 +258,7 @@ namespace ConsolDataHandles
                     dReader["consol_agentstaff_fkey_hcode"].ToString(),
                     dReader["consol_agentstaff_fkey_mcode"].ToString(),
                     Convert.ToInt32(dReader["consol_agentstaff_nonskl"]));
+                Data.consol_grid_show = Data.consol_agentstaff_show;
                 return Data;
             }
             catch (Exception ex)
