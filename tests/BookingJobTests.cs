@@ -282,6 +282,36 @@ namespace Tests
         }
 
         [Fact]
+        public void FileIsDeletedFromTheGridAndThenItsBookingIs()
+        {
+            IBooking booking = Add(mark + "D", "NON");
+            string path = Path.Combine(Path.GetTempPath(), mark + ".pdf"), folder = DBSetting.ftpUrl + booking.consol_booking_pkey + "/";
+            File.WriteAllText(path, "invoice " + mark);
+            using (var form = Open(new BRIDALIABookingSaveForm(booking, Staff)))
+            {
+                var grid = Ui.Find<GridControl>(form, "gridFile");
+                FileType("첨부서류");
+                Ui.ChooseFile(path);
+                Press(form, "btnFileadd");
+                Ftp(folder + mark + ".pdf", WebRequestMethods.Ftp.DownloadFile);
+
+                using (var boxes = new Ui.Boxes(DialogResult.OK))
+                {
+                    Ui.ClickCell(grid, 0, 3);
+                    Assert.Empty(Ui.Codes(grid));
+                    Assert.Throws<WebException>(() => Ftp(folder + mark + ".pdf", WebRequestMethods.Ftp.DownloadFile));
+                    Assert.Empty(files.SelectListData("WHERE consol_file_fkey_booking = " + booking.consol_booking_pkey + " "));
+
+                    Press(form, "btnDelete");
+                    Assert.Equal(new[] { "현재 예약을 삭제하시겠습니까? 저장된 파일도 함께 삭제됩니다." }, boxes.Texts);
+                }
+            }
+            Assert.Null(bookings.SelectOneData(Where(mark + "D")));
+            Ftp(folder, WebRequestMethods.Ftp.RemoveDirectory);
+            File.Delete(path);
+        }
+
+        [Fact]
         public void ViewShowsTheBookingAndClosesAndReopensItsFile()
         {
             string[] mawb = Mawb();

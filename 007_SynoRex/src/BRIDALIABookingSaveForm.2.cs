@@ -79,7 +79,8 @@ namespace SynoRex
         }
 
         /// <summary>
-        /// Only a click in the itemFilePrint column, with one row selected, starts a download. The
+        /// Only a click in the itemFilePrint column, with one row selected, starts a download, and
+        /// one in the itemFileDelete column deletes the file from the server and its row. The
         /// file list is reloaded after every cell click, whatever column was clicked.
         /// </summary>
         private void bandedFile_RowCellClick(object sender, RowCellClickEventArgs e)
@@ -122,6 +123,21 @@ namespace SynoRex
                                         //다운로드 실행
                                         DownloadManagements(savedialog.FileName, selectfile.consol_file_name, selectfile.consol_file_size);
                                 }
+                            }
+                        }
+                    }
+                    // 삭제 Edit 항목 버튼을 누를시
+                    else if (e.Column.ColumnEditName == "itemFileDelete")
+                    {
+                        // 선택된 row 가 한개가 아니거나.. index가 0보다 작으면.. 무시
+                        if (bandedFile.GetSelectedRows().Length == 1 && bandedFile.FocusedRowHandle >= 0)
+                        {
+                            IFile savefile = (IFile)bandedFile.GetFocusedRow();
+                            if (savefile != null)
+                            {
+                                // 서버의 파일을 지운 뒤 파일 정보 삭제
+                                DeleteManagements(savefile.consol_file_name);
+                                FileHandle.consol_file_tbl_Delete(savefile);
                             }
                         }
                     }

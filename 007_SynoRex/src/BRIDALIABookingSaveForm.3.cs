@@ -618,6 +618,23 @@ namespace SynoRex
             }
         }
 
+        private void DeleteManagements(string strName)
+        {
+            string[] param = new string[4];
+
+            try
+            {
+                param[0] = strName;
+                param[2] = this.Ftpurl + this.BookingData.consol_booking_pkey.ToString() + "/";
+
+                this.ctlDownload.DeleteFiles(param);
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
         #endregion
 
         #region DataCompare

@@ -81,6 +81,7 @@ namespace SynoRex
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colFileType;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colFileName;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colFilePrint;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colFileDelete;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit itemFilePrint;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit itemFileDelete;
         private DevExpress.XtraEditors.SimpleButton btnFileadd;

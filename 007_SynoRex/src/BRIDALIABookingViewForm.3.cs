@@ -49,6 +49,7 @@ namespace SynoRex {
             this.colFileName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.bandFilePrint = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
             this.colFilePrint = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colFileDelete = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.itemFilePrint = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.itemFileDelete = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.btnFileadd = new DevExpress.XtraEditors.SimpleButton();
@@ -531,7 +532,8 @@ namespace SynoRex {
             this.bandedFile.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
             this.colFileType,
             this.colFileName,
-            this.colFilePrint});
+            this.colFilePrint,
+            this.colFileDelete});
             this.bandedFile.GridControl = this.gridFile;
             this.bandedFile.Name = "bandedFile";
             this.bandedFile.OptionsSelection.EnableAppearanceFocusedCell = false;
@@ -596,6 +598,7 @@ namespace SynoRex {
             this.bandFilePrint.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandFilePrint.Caption = "출력";
             this.bandFilePrint.Columns.Add(this.colFilePrint);
+            this.bandFilePrint.Columns.Add(this.colFileDelete);
             this.bandFilePrint.Name = "bandFilePrint";
             this.bandFilePrint.VisibleIndex = 2;
             this.bandFilePrint.Width = 75;
@@ -611,6 +614,18 @@ namespace SynoRex {
             this.colFilePrint.Name = "colFilePrint";
             this.colFilePrint.OptionsColumn.AllowEdit = false;
             this.colFilePrint.Visible = true;
+            // 
+            // colFileDelete
+            // 
+            this.colFileDelete.AppearanceCell.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.colFileDelete.AppearanceCell.Options.UseFont = true;
+            this.colFileDelete.AppearanceHeader.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.colFileDelete.AppearanceHeader.Options.UseFont = true;
+            this.colFileDelete.Caption = "bandedGridColumn4";
+            this.colFileDelete.ColumnEdit = this.itemFileDelete;
+            this.colFileDelete.Name = "colFileDelete";
+            this.colFileDelete.OptionsColumn.AllowEdit = false;
+            this.colFileDelete.Visible = true;
             // 
             // itemFilePrint
             // 

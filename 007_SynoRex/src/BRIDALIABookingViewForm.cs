@@ -28,6 +28,7 @@ namespace SynoRex
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colFileType;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colFileName;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colFilePrint;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colFileDelete;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit itemFilePrint;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit itemFileDelete;
         private DevExpress.XtraEditors.SimpleButton btnFileadd;
@@ -280,8 +281,9 @@ namespace SynoRex
             {
                 intRow = this.bandedFile.FocusedRowHandle;
 
-                // Only cells edited by the repository item named "itemFilePrint" start a download;
-                // other columns fall through to the reload below.
+                // Only cells edited by the repository item named "itemFilePrint" start a download,
+                // and those of "itemFileDelete" delete the file from the server and its row; other
+                // columns fall through to the reload below.
                 if (!string.IsNullOrEmpty(e.Column.ColumnEditName))
                 {
                     if (e.Column.ColumnEditName == "itemFilePrint")
@@ -312,6 +314,19 @@ namespace SynoRex
                                     if (SaveDialog.ShowDialog() == DialogResult.OK) 
                                         DownloadManagements(SaveDialog.FileName, UpdateData.consol_file_name, UpdateData.consol_file_size);
                                 }
+                            }
+                        }
+                    }
+                    else if (e.Column.ColumnEditName == "itemFileDelete")
+                    {
+                        if (this.bandedFile.GetSelectedRows().Length == 1 && this.bandedFile.FocusedRowHandle >= 0)
+                        {
+                            IFile FormData = (IFile)this.bandedFile.GetFocusedRow();
+
+                            if (FormData != null)
+                            {
+                                DeleteManagements(FormData.consol_file_name);
+                                FileHandle.consol_file_tbl_Delete(FormData);
                             }
                         }
                     }
