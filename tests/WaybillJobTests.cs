@@ -338,6 +338,24 @@ namespace Tests
             Assert.Contains("DEMO PARTNER INC.", mawbPdf);
         }
 
+        // The print forms stand in their Appearance font as designed: the last row, 출력장수 (the
+        // copies), lies within the form.
+        [Fact]
+        public void PrintFormsShowTheirCopiesRow()
+        {
+            IBooking booking = WithWaybills(Booking("PARTNER"));
+            IHawb hawb = new consolHawbHandler().SelectOneData("WHERE consol_hawb_fkey_booking = " + booking.consol_booking_pkey + " ");
+            IMawb mawb = new consolMawbHandler().SelectOneData("WHERE consol_mawb_pkey = " + booking.consol_booking_fkey_mawb + " ");
+            foreach (Form print in new Form[] { new BRIDALIAHawbPrintForm(booking, hawb), new BRIDALIAMawbPrintForm(booking, mawb) })
+                using (print)
+                {
+                    print.Show();
+                    Ui.Pump();
+                    Control copies = Ui.Find<Control>(print, "numPrintcount");
+                    Assert.True(print.ClientRectangle.Contains(print.RectangleToClient(copies.RectangleToScreen(copies.ClientRectangle))), print.Name);
+                }
+        }
+
         // The printer is the one kept from an earlier print (the registry).
         [Fact]
         public void ManifestPrintsForAnEnteredBookingAndIsRefusedForOneNotEntered()

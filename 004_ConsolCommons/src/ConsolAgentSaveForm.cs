@@ -418,6 +418,7 @@ namespace ConsolCommons
                     tlpTop.Controls.Add(btnSave, 2, 0);
 
                     tlpBottom.SetColumnSpan(gridConsolagent, 4);
+                    tlpBottom.Controls.Remove(labSerial);
                     tlpBottom.Controls.Add(btnConsolagentSet, 5, 13);
                     tlpBottom.SetColumnSpan(btnConsolagentSet, 2);
                 }

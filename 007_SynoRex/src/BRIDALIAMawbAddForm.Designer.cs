@@ -745,11 +745,11 @@ namespace SynoRex
             this.tableLayoutPanel1.Controls.Add(this.numRealgwt, 2, 4);
             this.tableLayoutPanel1.Controls.Add(this.numRealpcs, 1, 4);
             this.tableLayoutPanel1.Controls.Add(this.chkReal, 0, 4);
-            this.tableLayoutPanel1.Controls.Add(this.cmbAf, 6, 3);
-            this.tableLayoutPanel1.Controls.Add(this.cmbOc, 8, 3);
-            this.tableLayoutPanel1.Controls.Add(this.labOc, 7, 3);
-            this.tableLayoutPanel1.Controls.Add(this.labAf, 5, 3);
-            this.tableLayoutPanel1.Controls.Add(this.labFreight, 4, 3);
+            this.tableLayoutPanel1.Controls.Add(this.cmbAf, 7, 3);
+            this.tableLayoutPanel1.Controls.Add(this.cmbOc, 9, 3);
+            this.tableLayoutPanel1.Controls.Add(this.labOc, 8, 3);
+            this.tableLayoutPanel1.Controls.Add(this.labAf, 6, 3);
+            this.tableLayoutPanel1.Controls.Add(this.labFreight, 5, 3);
             this.tableLayoutPanel1.Controls.Add(this.labCwt, 3, 3);
             this.tableLayoutPanel1.Controls.Add(this.labGwt, 2, 3);
             this.tableLayoutPanel1.Controls.Add(this.labSizetype, 0, 3);

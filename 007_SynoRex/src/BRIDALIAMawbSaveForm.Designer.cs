@@ -699,7 +699,7 @@ namespace SynoRex
             this.tlpBottom.Controls.Add(this.labGoods, 8, 7);
             this.tlpBottom.Controls.Add(this.labMarks, 0, 7);
             this.tlpBottom.Controls.Add(this.dateIssuedate, 7, 6);
-            this.tlpBottom.Controls.Add(this.txtBy2, 2, 6);
+            this.tlpBottom.Controls.Add(this.txtBy2, 3, 6);
             this.tlpBottom.Controls.Add(this.txtBy3, 5, 6);
             this.tlpBottom.Controls.Add(this.txtBy1, 1, 6);
             this.tlpBottom.Controls.Add(this.labIssuedate, 6, 6);

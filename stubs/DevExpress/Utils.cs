@@ -1,6 +1,7 @@
 // Stand-in for the DevExpress WinForms suite (not served by any package registry), written from
 // the project's callers: the shared Utils, LookAndFeel and Data types. Appearance and look-and-feel
-// members only hold their values; FormatInfo really formats.
+// members only hold their values (an XtraForm's Appearance tells it of a font change); FormatInfo
+// really formats.
 using System;
 using System.Drawing;
 
@@ -34,7 +35,10 @@ namespace DevExpress.Utils
 
     public class AppearanceOptions
     {
-        public bool UseFont { get; set; }
+        private bool useFont;
+        internal Action Changed;
+
+        public bool UseFont { get { return useFont; } set { useFont = value; Changed?.Invoke(); } }
         public bool UseBackColor { get; set; }
         public bool UseForeColor { get; set; }
         public bool UseTextOptions { get; set; }
@@ -47,7 +51,12 @@ namespace DevExpress.Utils
 
     public class AppearanceObject
     {
-        public Font Font { get; set; }
+        private Font font;
+        internal Action Changed;
+
+        public AppearanceObject() { Options.Changed = () => Changed?.Invoke(); }
+
+        public Font Font { get { return font; } set { font = value; Changed?.Invoke(); } }
         public Color BackColor { get; set; }
         public Color ForeColor { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();

@@ -19,8 +19,11 @@ using DxItemCheckEventHandler = DevExpress.XtraEditors.Controls.ItemCheckEventHa
 
 namespace DevExpress.XtraEditors
 {
+    /// <summary>A form whose Appearance font, with Options.UseFont, is its Font (as DevExpress's is).</summary>
     public class XtraForm : Form
     {
+        public XtraForm() { Appearance.Changed = () => { if (Appearance.Options.UseFont) Font = Appearance.Font; }; }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
