@@ -246,11 +246,13 @@ namespace Tests
             Assert.Single(bookings.SelectListData(Where(mark + "H")));
         }
 
+        // A file attached, retyped and downloaded keeps its booking from deletion; once deleted from
+        // the grid (from the FTP folder and the table), the booking can be deleted.
         [Fact]
-        public void FileIsAttachedRetypedDownloadedAndKeepsItsBookingFromDeletion()
+        public void FileIsAttachedRetypedDownloadedAndDeletedBeforeItsBooking()
         {
             IBooking booking = Add(mark + "F", "NON");
-            string dir = Path.Combine(Path.GetTempPath(), mark);
+            string dir = Path.Combine(Path.GetTempPath(), mark), folder = DBSetting.ftpUrl + booking.consol_booking_pkey + "/";
             Directory.CreateDirectory(dir);
             string path = Path.Combine(dir, "invoice.pdf"), back = Path.Combine(dir, "back.pdf");
             File.WriteAllText(path, "invoice " + mark);
@@ -275,40 +277,21 @@ namespace Tests
                 {
                     Press(form, "btnDelete");
                     Assert.Equal(new[] { "현재 예약을 삭제하시겠습니까? 저장된 파일도 함께 삭제됩니다.", "파일을 먼저 삭제해 주세요." }, boxes.Texts);
-                }
-            }
-            Assert.NotNull(bookings.SelectOneData(Where(mark + "F")));
-            Directory.Delete(dir, true);
-        }
+                    Assert.NotNull(bookings.SelectOneData(Where(mark + "F")));
 
-        [Fact]
-        public void FileIsDeletedFromTheGridAndThenItsBookingIs()
-        {
-            IBooking booking = Add(mark + "D", "NON");
-            string path = Path.Combine(Path.GetTempPath(), mark + ".pdf"), folder = DBSetting.ftpUrl + booking.consol_booking_pkey + "/";
-            File.WriteAllText(path, "invoice " + mark);
-            using (var form = Open(new BRIDALIABookingSaveForm(booking, Staff)))
-            {
-                var grid = Ui.Find<GridControl>(form, "gridFile");
-                FileType("첨부서류");
-                Ui.ChooseFile(path);
-                Press(form, "btnFileadd");
-                Ftp(folder + mark + ".pdf", WebRequestMethods.Ftp.DownloadFile);
-
-                using (var boxes = new Ui.Boxes(DialogResult.OK))
-                {
                     Ui.ClickCell(grid, 0, 3);
                     Assert.Empty(Ui.Codes(grid));
-                    Assert.Throws<WebException>(() => Ftp(folder + mark + ".pdf", WebRequestMethods.Ftp.DownloadFile));
+                    Assert.Throws<WebException>(() => Ftp(folder + "invoice.pdf", WebRequestMethods.Ftp.DownloadFile));
                     Assert.Empty(files.SelectListData("WHERE consol_file_fkey_booking = " + booking.consol_booking_pkey + " "));
 
+                    boxes.Texts.Clear();
                     Press(form, "btnDelete");
                     Assert.Equal(new[] { "현재 예약을 삭제하시겠습니까? 저장된 파일도 함께 삭제됩니다." }, boxes.Texts);
                 }
             }
-            Assert.Null(bookings.SelectOneData(Where(mark + "D")));
+            Assert.Null(bookings.SelectOneData(Where(mark + "F")));
             Ftp(folder, WebRequestMethods.Ftp.RemoveDirectory);
-            File.Delete(path);
+            Directory.Delete(dir, true);
         }
 
         [Fact]

@@ -2846,7 +2846,7 @@ namespace ZenneTec.Hooking
 			// BLNo
 			if (this.htImport.ContainsKey("BLNo1"))
 			{
-				// BLNo1 is assigned after MasterNo1 and overwrites mno when both are present.
+				// BLNo1 is assigned after MAWBNo1 and overwrites mno when both are present.
 				sd.mno = this.htImport["BLNo1"].ToString();
 			}
 			
