@@ -80,7 +80,7 @@ namespace Tests
             return seq;
         }
 
-        // A saved request with one container, EP number and extra shipper, sent by sendSR.
+        // A saved request with one container, EP number and extra shipper (with its own EP number), sent by sendSR.
         public long SaveAndSend(RemotingClass rc, string booking, out long seq)
         {
             long to; string msg = "";
@@ -88,6 +88,9 @@ namespace Tests
             Assert.True(rc.makeNewContainer(seq, new ArrayList { Cntr("C1") }), rc.GetErrorMessage());
             Assert.True(rc.makeNewEPNo(seq, new ArrayList { EpNo("E1") }), rc.GetErrorMessage());
             Assert.True(rc.makeNewAShipperList(seq, new ArrayList { AShipper(booking + Id) }, ref msg), msg);
+            ArrayList arr = null;
+            Assert.True(rc.selectAShipperList(seq, ref arr, ref msg), msg);
+            Assert.True(rc.beginTrans() && rc.makeNewEPNo2(((ASHIPPERDATA)arr[0]).seq, new ArrayList { EpNo("E2") }) && rc.endTrans(), rc.GetErrorMessage());
             Assert.True(rc.sendSR(out to, seq, Fwd, Trd, TrdUser), rc.GetErrorMessage());
             return to;
         }
@@ -210,7 +213,8 @@ namespace Tests
             Assert.True(rc.selectEPNO(to, ref arr, ref msg), msg);
             Assert.Single(arr);
             Assert.True(rc.selectAShipperList(to, ref arr, ref msg), msg);
-            Assert.Equal(1, ((ASHIPPERDATA)Assert.Single(arr)).notify_same);
+            ASHIPPERDATA copied = (ASHIPPERDATA)Assert.Single(arr);
+            Assert.Equal((1, "E2"), (copied.notify_same, ((EPNODATA)Assert.Single(copied.arrEPNO)).ep_no));
             Assert.True(rc.selectSR(seq, ref sd, ref msg, 1), msg);
             Assert.Equal("전송", sd.status_text);
             DataTable dt = null;

@@ -527,6 +527,10 @@ namespace BelteTra
                         throw new Exception("실화주 정보 추가 오류 발생");
 
                     iseq = Convert.ToInt64(cmd.Parameters["@insert_seq"].Value.ToString());
+
+                    // 실화주별 E/P No
+                    if (ad.arrEPNO != null && !makeNewEPNo2(iseq, ad.arrEPNO))
+                        throw new Exception(err_msg);
                 }
 
                 retVal = true;
