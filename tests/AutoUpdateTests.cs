@@ -96,7 +96,7 @@ namespace Tests
         public void AnUnreachableServerShowsItsErrorAndStillStartsTheMainProgram()
         {
             StartUpdater(FreePort());
-            Assert.Equal(0, Run("xdotool", "search --sync --name ^OK$", 30000));   // the error's MessageBox
+            Assert.True(Ui.WindowOpens("^OK$", 30000));   // the error's MessageBox
             Assert.False(File.Exists(Path.Combine(app, "started")));
             Assert.Equal(0, Run("xdotool", "key Return", 5000));                   // closed as a user would
             Assert.True(updater.WaitForExit(30000));

@@ -36,13 +36,13 @@ namespace Tests
             {
                 try
                 {
-                    Assert.Equal(0, Run("xdotool", "search --sync --name ^CONSOL.PROGRAM$", 60000));
+                    Assert.True(Ui.WindowOpens("^CONSOL.PROGRAM$", 60000));
                     Assert.Equal(0, Run("xdotool", "key Escape", 5000));                     // the serial form, left without a serial
-                    Assert.Equal(0, Run("xdotool", "search --sync --name ^CONSOL.PROGRAM$", 30000));
+                    Assert.True(Ui.WindowOpens("^CONSOL.PROGRAM$", 30000));
                     Run("xdotool", "sleep 1 type demo", 10000);
                     Run("xdotool", "key Tab type demo", 10000);
                     Run("xdotool", "key Return", 5000);
-                    Assert.Equal(0, Run("xdotool", "search --sync --name ^CONSOL.PROGRAM-AGENT..", 60000));   // the main window, the agent in its title
+                    Assert.True(Ui.WindowOpens("^CONSOL.PROGRAM-AGENT..", 60000));   // the main window, the agent in its title
                 }
                 finally { if (!program.HasExited) program.Kill(); }
             }

@@ -19,6 +19,23 @@ namespace Tests
             for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(10); }
         }
 
+        // Waits until a window whose title matches is open, as `xdotool search --sync` does, but
+        // searches again where a window closed during the search (xdotool then stops on BadWindow).
+        public static bool WindowOpens(string title, int ms)
+        {
+            var clock = Stopwatch.StartNew();
+            while (true)
+            {
+                using (var p = Process.Start(new ProcessStartInfo("xdotool", "search --name " + title) { UseShellExecute = false, RedirectStandardOutput = true }))
+                {
+                    if (!p.WaitForExit(10000)) p.Kill();
+                    else if (p.ExitCode == 0) return true;
+                }
+                if (clock.ElapsedMilliseconds > ms) return false;
+                Thread.Sleep(250);
+            }
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true)[0];

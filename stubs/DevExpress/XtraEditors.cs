@@ -68,6 +68,26 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler EditValueChanged;
 
+        private string value, shown;
+
+        /// <summary>
+        /// Mono's TextBox measures its text a character at a time, and libgdiplus 6.1 (Debian's)
+        /// writes past its buffer measuring a "\r" that way, which corrupts the heap. Values such as
+        /// OC lines keep a "\r" between item and charge, so the box shows each "\r" that ends no line
+        /// (in a one-line box every "\r") as a space, and Text gives the value back until it is edited.
+        /// </summary>
+        public override string Text
+        {
+            get { string text = base.Text; return shown != null && text == shown ? value : text; }
+            set
+            {
+                bool cr = value != null && value.IndexOf('\r') >= 0;
+                this.value = value;
+                base.Text = !cr ? value : Multiline ? Regex.Replace(value, "\r(?!\n)", " ") : value.Replace('\r', ' ');
+                shown = cr ? base.Text : null;
+            }
+        }
+
         public virtual object EditValue
         {
             get { return Text; }
