@@ -283,7 +283,7 @@ namespace BelteTra
 				{
 					fisLi = (BelteTra.FISLIMIT)hlsLimit["Desc1"];
 					// Measures the whole goods description, newlines included, as with Marks1.
-					if(fisLi.limit_length < sd.desc_goods.Length)
+					if(fisLi.limit_length < (sd.desc_goods ?? "").Length)
 					{
 						msg += fisLi.field_name + " 은(는) " + fisLi.limit_length + "자로 제한됩니다.\r\n";
 					}
