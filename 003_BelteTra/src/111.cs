@@ -135,6 +135,7 @@ namespace BelteTra
 				// The delete runs on the shared transactional connection. endTrans is reached only
 				// when the statement completes, and any exception routes to cancelTrans. A code
 				// that matches no rows still counts as success.
+				System.Threading.Monitor.Enter(m_tranLock);
 				beginTrans();
 
 				strSql =  "DELETE FROM [BLHUBNEW].[dbo].[TBL_CAPTURE] WHERE [fis_code] = @fis_code";
@@ -156,6 +157,7 @@ namespace BelteTra
 			{
 				if(bResult) endTrans();
 				else cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 			return bResult;
 		}
@@ -790,6 +792,7 @@ namespace BelteTra
 
 			try
 			{
+				System.Threading.Monitor.Enter(m_tranLock);
 				beginTrans();
 
 				cmd = new SqlCommand("bsp_insert_fis_info", conTran, tranTran);
@@ -825,6 +828,7 @@ namespace BelteTra
 			{
 				if(bResult) endTrans();
 				else cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 			return bResult;
 		}
@@ -838,6 +842,7 @@ namespace BelteTra
 
 			try
 			{
+				System.Threading.Monitor.Enter(m_tranLock);
 				beginTrans();
 
 				cmd = new SqlCommand("bsp_update_fis_info", conTran, tranTran);
@@ -871,6 +876,7 @@ namespace BelteTra
 			{
 				if(bResult) endTrans();
 				else cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 			return bResult;
 		}
@@ -980,6 +986,7 @@ namespace BelteTra
 
 			try
 			{
+				System.Threading.Monitor.Enter(m_tranLock);
 				beginTrans();
 
 				cmd = new SqlCommand("bsp_insert_fis_limit", conTran, tranTran);
@@ -1016,6 +1023,7 @@ namespace BelteTra
 			{
 				if(bResult) endTrans();
 				else cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 			return bResult;
 		}
@@ -1029,6 +1037,7 @@ namespace BelteTra
 
 			try
 			{
+				System.Threading.Monitor.Enter(m_tranLock);
 				beginTrans();
 
 				cmd = new SqlCommand("bsp_update_fis_limit", conTran, tranTran);
@@ -1068,6 +1077,7 @@ namespace BelteTra
 			{
 				if(bResult) endTrans();
 				else cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 			return bResult;
 		}

@@ -26,6 +26,7 @@ namespace BelteTra
                 // Every write below goes through conTran/tranTran. The finally block commits or
                 // rolls back depending on bResult, so each failure has to become a throw to reach
                 // the rollback.
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
 
                 cmd = new SqlCommand("bsp_send_sr", conTran, tranTran);
@@ -139,6 +140,7 @@ namespace BelteTra
                     endTrans();
                 else
                     cancelTrans();
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return bResult;
@@ -743,6 +745,7 @@ namespace BelteTra
             bool bResult = false;
             try
             {
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
 
                 // Must run before the inserts. Otherwise the new rows would sit beside the old
@@ -778,6 +781,7 @@ namespace BelteTra
                     endTrans();
                 else
                     cancelTrans();
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return bResult;

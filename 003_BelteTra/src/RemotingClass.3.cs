@@ -82,6 +82,7 @@ namespace BelteTra
             try
             {
                 // begin trans
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
 
                 // --> 이전 정보 삭제
@@ -115,6 +116,7 @@ namespace BelteTra
                     endTrans();
                 else
                     cancelTrans();
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return retVal;
@@ -372,6 +374,7 @@ namespace BelteTra
             try
             {
                 // begin trans
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
 
                 for (int i = 0; i < arr.Count; i++)
@@ -452,6 +455,7 @@ namespace BelteTra
                     endTrans();
                 else
                     cancelTrans();
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return retVal;
@@ -561,6 +565,7 @@ namespace BelteTra
             try
             {
                 // begin trans
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
 
                 cmd = new SqlCommand("bsp_insert_ashipper", conTran, tranTran);
@@ -637,6 +642,7 @@ namespace BelteTra
                     endTrans();
                 else
                     cancelTrans();
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return retVal;
@@ -653,6 +659,7 @@ namespace BelteTra
             try
             {
                 // begin trans
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
 
                 cmd = new SqlCommand("bsp_update_ashipper", conTran, tranTran);
@@ -722,6 +729,7 @@ namespace BelteTra
                     endTrans();
                 else
                     cancelTrans();
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return retVal;
@@ -740,6 +748,7 @@ namespace BelteTra
             try
             {
                 // begin trans
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
 
                 // 입력 받은 실화주 정보에 존재하지 않는 EP NO 정보, 실화주 정보 삭제
@@ -873,6 +882,7 @@ namespace BelteTra
                     endTrans();
                 else
                     cancelTrans();
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return retVal;

@@ -326,6 +326,7 @@ namespace BelteTra
 
 			try
 			{
+				System.Threading.Monitor.Enter(m_tranLock);
 				beginTrans();
 
 				if(arr == null) throw new Exception("데이터 없음");
@@ -362,6 +363,7 @@ namespace BelteTra
 			{
 				if(r) endTrans();
 				else cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 
 			return r;
@@ -381,6 +383,7 @@ namespace BelteTra
 
 			try
 			{
+				System.Threading.Monitor.Enter(m_tranLock);
 				beginTrans();
 
 				if(arr == null) throw new Exception("데이터 없음");
@@ -418,6 +421,7 @@ namespace BelteTra
 			{
 				if(r) endTrans();
 				else cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 
 			return r;
@@ -488,6 +492,7 @@ namespace BelteTra
 
 			try
 			{
+				System.Threading.Monitor.Enter(m_tranLock);
 				beginTrans();
 
 				for(i=0;i<arr.Count;i++)
@@ -515,6 +520,7 @@ namespace BelteTra
 			{
 				if(r) endTrans();
 				else cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 
 			return r;
@@ -656,6 +662,7 @@ namespace BelteTra
 
 			try
 			{
+				System.Threading.Monitor.Enter(m_tranLock);
 				beginTrans();
 
 				cmd = new SqlCommand("bsp_copy_sr",conTran,tranTran);
@@ -690,6 +697,7 @@ namespace BelteTra
 			{
 				if(r) endTrans();
 				else cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 
 			return r;
@@ -708,6 +716,7 @@ namespace BelteTra
 
 			try
 			{
+				System.Threading.Monitor.Enter(m_tranLock);
 				beginTrans();
 
 				// reference 가 있으면
@@ -792,6 +801,7 @@ namespace BelteTra
 				else cancelTrans();
 				if(rdr!=null)rdr.Close();
 
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 			return r;
 		}
@@ -809,6 +819,7 @@ namespace BelteTra
 
 			try
 			{
+				System.Threading.Monitor.Enter(m_tranLock);
 				beginTrans();
 
 				if(isNew) // 신규 등록 일 때
@@ -889,6 +900,7 @@ namespace BelteTra
 				else cancelTrans();
 				if(rdr!=null)rdr.Close();
 
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 			return r;
 		}

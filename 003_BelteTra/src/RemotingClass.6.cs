@@ -476,6 +476,7 @@ namespace BelteTra
 
             try
             {
+				System.Threading.Monitor.Enter(m_tranLock);
 				beginTrans();
 				
 				cmd = new SqlCommand("bsp_change_user", conTran, tranTran);
@@ -508,6 +509,7 @@ namespace BelteTra
 					endTrans();
 				else
 					cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 
             return bOk;
@@ -528,6 +530,7 @@ namespace BelteTra
 
             try
             {
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
                 for (int i = 0; i < arr.Count; i++)
                 {
@@ -591,6 +594,7 @@ namespace BelteTra
 					endTrans();
 				else
 					cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
             return bOk;
         }

@@ -168,6 +168,7 @@ namespace BelteTra
 
             try
             {
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
 
                 for (int i = 0; i < arr.Count; i++)
@@ -204,6 +205,7 @@ namespace BelteTra
                 {
                     cancelTrans();
                 }
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return ret;
@@ -218,6 +220,7 @@ namespace BelteTra
 
             try
             {
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
 
                 if (where == 1)
@@ -257,6 +260,7 @@ namespace BelteTra
                 {
                     cancelTrans();
                 }
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return ret;
@@ -271,6 +275,7 @@ namespace BelteTra
 
             try
             {
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
 
                 for (int i = 0; i < arr.Count; i++)
@@ -313,6 +318,7 @@ namespace BelteTra
                 {
                     cancelTrans();
                 }
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return ret;
@@ -327,6 +333,7 @@ namespace BelteTra
 
             try
             {
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
 
                 cmd = new SqlCommand("bsp_insert_fis_data", conTran, tranTran);
@@ -440,6 +447,7 @@ namespace BelteTra
                 {
                     cancelTrans();
                 }
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return ret;
@@ -454,6 +462,7 @@ namespace BelteTra
 
             try
             {
+                System.Threading.Monitor.Enter(m_tranLock);
                 if (field == null || !Regex.IsMatch(field, @"^\[?\w+\]?$"))
                     throw new ArgumentException("Invalid field name.");
 
@@ -483,6 +492,7 @@ namespace BelteTra
             finally
             {
                 if (ret) { endTrans(); } else { cancelTrans(); }
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return ret;
@@ -497,6 +507,7 @@ namespace BelteTra
 
             try
             {
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
 
                 cmd = new SqlCommand("bsp_update_fis_data", conTran, tranTran);
@@ -610,6 +621,7 @@ namespace BelteTra
                 {
                     cancelTrans();
                 }
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return ret;

@@ -21,6 +21,7 @@ namespace BelteTra {
 
             try
             {
+                System.Threading.Monitor.Enter(m_tranLock);
                 this.beginTrans();
 
                 // An empty arr runs no command, commits an empty transaction and returns true.
@@ -57,6 +58,7 @@ namespace BelteTra {
                     this.endTrans();
                 else
                     this.cancelTrans();
+                System.Threading.Monitor.Exit(m_tranLock);
             }
 
             return isSucceed;

@@ -15,6 +15,7 @@ namespace BelteTra
         // 트랜잭션 : Connection & Transaction
         private SqlConnection conTran = null;
 		private SqlTransaction tranTran = null;
+		private readonly object m_tranLock = new object();
 
 		public RemotingClass()
 		{
@@ -448,6 +449,7 @@ namespace BelteTra
 
             try
 			{
+                System.Threading.Monitor.Enter(m_tranLock);
                 beginTrans();
 
                 sqlCom = new SqlCommand("bsp_insert_sr", conTran, tranTran);
@@ -543,6 +545,7 @@ namespace BelteTra
 			{
 				if (result == true) endTrans();
 				else cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 
 			return result;
@@ -558,6 +561,7 @@ namespace BelteTra
             try
 			{
 				
+					System.Threading.Monitor.Enter(m_tranLock);
 					beginTrans();
 
                     sqlCom = new SqlCommand("bsp_update_sr", conTran, tranTran);
@@ -645,6 +649,7 @@ namespace BelteTra
 			{
 				if (result == true) endTrans();
 				else cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 
 			return result;
@@ -670,6 +675,7 @@ namespace BelteTra
             try
             {
                 // S/R 을 복사
+				System.Threading.Monitor.Enter(m_tranLock);
 				beginTrans();
 
                 sqlCom = new SqlCommand("bsp_send_sr", conTran, tranTran);
@@ -733,6 +739,7 @@ namespace BelteTra
 			{
 				if (result == true) endTrans();
 				else cancelTrans();
+				System.Threading.Monitor.Exit(m_tranLock);
 			}
 
             return result;
