@@ -568,9 +568,9 @@ namespace ConsolCommons
                 }
 
                 strWhere = string.Empty;
-                // The same rule applies to the serial. For a new agent with an empty serial, it
-                // looks for an agent whose serial is empty.
-                if (!AgentMode || (AgentMode && AgentData.consol_agent_serial != txtSerial.Text))
+                // The same rule applies to the serial. An empty serial is not checked for
+                // duplicates.
+                if (!string.IsNullOrEmpty(txtSerial.Text) && (!AgentMode || (AgentMode && AgentData.consol_agent_serial != txtSerial.Text)))
                 {
                     strWhere = string.Format("WHERE consol_agent_serial = N'{0}' ", txtSerial.Text.Replace("'", "''"));
                     IAgent Data = AgentHandle.SelectOneData(strWhere);
@@ -665,11 +665,15 @@ namespace ConsolCommons
                 SubagentListAllData();
                 PartnerListAllData();
 
-                // RowCount honours the sub-agent and partner radio filters, so rows hidden by a
-                // trade or stopped filter are not counted here.
+                // Sub-agents and partners are counted from the database without the radio
+                // filters, so rows hidden by a filter are counted too.
                 if (bandedAgentstaff.RowCount > 0) { MessageBox.Show("담당자를 먼저 삭제해주세요."); return; }
-                if (bandedSubagent.RowCount > 0) { MessageBox.Show("SUB AGENT를 먼저 삭제해주세요."); return; }
-                if (bandedPartner.RowCount > 0) { MessageBox.Show("PARTNER를 먼저 삭제해 주세요."); return; }
+                strWhere = string.Format("WHERE consol_subagent_fkey_agent = {0} ", AgentData.consol_agent_pkey);
+                List<ISubagent> SubagentList = SubagentHandle.SelectListData(strWhere);
+                if (SubagentList != null && SubagentList.Count > 0) { MessageBox.Show("SUB AGENT를 먼저 삭제해주세요."); return; }
+                strWhere = string.Format("WHERE consol_partner_fkey_agent = {0} ", AgentData.consol_agent_pkey);
+                List<IPartner> PartnerList = PartnerHandle.SelectListData(strWhere);
+                if (PartnerList != null && PartnerList.Count > 0) { MessageBox.Show("PARTNER를 먼저 삭제해 주세요."); return; }
 
                 // Consolidator links are removed automatically, unlike staff, sub-agents and
                 // partners, which the user has to delete first.
