@@ -502,9 +502,16 @@ namespace ConsolCommons {
 			try {
 				// get registry
 				Microsoft.Win32.RegistryKey regKey;
-				// The key is opened writable and created when missing, so later runs find it.
-				regKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Consol\\Consol",true); // writable True
-				if(regKey == null) regKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Consol\\Consol");
+				// The key is opened read-only and created when missing where permitted, so later runs find it.
+				regKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Consol\\Consol",false); // writable False
+				if(regKey == null) {
+					try {
+						regKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Consol\\Consol");
+					}
+					catch {
+						regKey = null;
+					}
+				}
 				// 출력 위치를 변경하기 위해 값을 DotPrinterLeftMargin에서 읽기. 없으면 +-0으로 처리. 
 				try {
 					// Offsets are in tenths of a millimetre, the report unit, and are added to a
@@ -526,7 +533,7 @@ namespace ConsolCommons {
 				catch {
 					this.Margins.Top = 198;
 				}
-				regKey.Close();
+				if(regKey != null) regKey.Close();
 			}
 			catch(Exception exec) {
 				throw exec;
