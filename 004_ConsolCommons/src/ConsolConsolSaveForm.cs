@@ -521,7 +521,7 @@ namespace ConsolCommons
                 // Runs the duplicate-code query for every new record. For an existing record it
                 // runs only when the entered code differs from the loaded one, so keeping the
                 // record's own code never counts as a clash with itself.
-                if (ConsolMode == false || (ConsolMode == true && ConsolData.consol_consol_code != txtCode.Text.Replace("'", "'''")))
+                if (ConsolMode == false || (ConsolMode == true && ConsolData.consol_consol_code != txtCode.Text))
                 {
                     // Single quotes are doubled because the text is embedded directly in an N'...'
                     // SQL literal.
@@ -540,13 +540,13 @@ namespace ConsolCommons
 
                 strWhere = string.Empty;
 
-                // The same rule applies to the serial. An empty serial is still looked up here,
+                // The same rule applies to the serial. An empty serial is not looked up here,
                 // because only role "A" is required to enter one.
-                if (ConsolMode == false || (ConsolMode == true && ConsolData.consol_consol_serial != txtSerial.Text.Replace("'", "'''")))
+                if (ConsolMode == false || (ConsolMode == true && ConsolData.consol_consol_serial != txtSerial.Text))
                 {
                     strWhere = string.Format("WHERE consol_consol_serial = N'{0}' ", txtSerial.Text.Replace("'", "''"));
 
-                    ConsolDataTypes.IConsol iSelect = ConsolHandle.SelectOneData(strWhere);
+                    ConsolDataTypes.IConsol iSelect = string.IsNullOrEmpty(txtSerial.Text) ? null : ConsolHandle.SelectOneData(strWhere);
 
                     if (iSelect != null)
                     {
@@ -639,7 +639,10 @@ namespace ConsolCommons
                     return;
                 }
 
-                if (bandedRent.RowCount > 0)
+                strWhere = string.Format("WHERE consol_rent_fkey_consol = {0} ", ConsolData.consol_consol_pkey);
+                List<ConsolDataTypes.IRent> RentList = RentHandle.SelectListData(strWhere);
+
+                if (RentList != null && RentList.Count > 0)
                 {
                     MessageBox.Show("RENT를 먼저 삭제해 주세요.");
                     return;
