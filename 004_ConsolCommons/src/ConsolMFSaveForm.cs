@@ -341,10 +341,9 @@ namespace ConsolCommons
 
             try
             {
-                // The loop counts grid rows but reads the table by the same index. This only lines
-                // up while the view's rows match the table's order and count, for example with the
-                // auto-filter row left empty.
-                for (int i = 0; i < bandedManifest.RowCount; i++)
+                // The loop walks every table row, so rows hidden by a grid filter are still
+                // checked.
+                for (int i = 0; i < DSManifest._consol_manifest_tbl.Count; i++)
                 {
                     if (string.IsNullOrEmpty(DSManifest._consol_manifest_tbl[i].consol_manifest_hawbno) ||
                         string.IsNullOrEmpty(DSManifest._consol_manifest_tbl[i].consol_manifest_dest) ||
@@ -433,11 +432,10 @@ namespace ConsolCommons
 
             try
             {
-                // The key is opened for writing under HKLM and created if it is absent. Both steps
-                // need write access to that hive, and any failure is passed up to the caller's
-                // message box.
-                Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Consol\\Consol", true);
-                if (key == null) key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Consol\\Consol");
+                // The key is opened read-only under HKLM; when it is absent, "" is returned. Any
+                // other failure is passed up to the caller's message box.
+                Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Consol\\Consol");
+                if (key == null) return sPrintName;
                 // When no printer is saved yet, the default "" is returned, so the printer box
                 // starts empty.
                 sPrintName = key.GetValue("Printer", "").ToString();
