@@ -69,7 +69,10 @@ namespace Tests
             {
                 using (var form = Open(new ConsolPartnerSaveForm(null, 1, false)))
                 {
-                    // DEST from the airport picker behind the box's button
+                    // DEST typed a letter at a time, then from the airport picker behind the box's button
+                    Control dest = Ui.Find<Control>(form, "btnAirportCode");
+                    foreach (char letter in "LAX") dest.Text += letter;
+                    Assert.Equal("LOS ANGELES", Ui.Find<Control>(form, "txtAirportRemark").Text);
                     Ui.WhenOpen<ConsolAirportListForm>(f => true, f => Ui.DoubleClick(Ui.Find<GridControl>(f, "gridAirport"), "NRT"));
                     Ui.Find<Control>(form, "btnAirportCode").Controls.OfType<Button>().First().PerformClick();
                     Assert.Equal("TOKYO NARITA", Ui.Find<Control>(form, "txtAirportRemark").Text);

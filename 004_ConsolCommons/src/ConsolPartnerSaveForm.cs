@@ -138,15 +138,22 @@ namespace ConsolCommons
         }
 
         /// <summary>
-        /// Resolves the typed DEST code to an airport on every keystroke. If no airport has that
-        /// code, the key, the code text and the remark are all cleared. Clearing the text raises
-        /// this event again with an empty text, which only clears the fields once more, so it stops
-        /// there.
+        /// Resolves the typed DEST code to an airport once it reaches the box's maximum length.
+        /// A shorter code only clears the key and the remark, so the user can keep typing. If no
+        /// airport has a full-length code, the key, the code text and the remark are all cleared.
+        /// Clearing the text raises this event again with an empty text, which only clears the
+        /// fields once more, so it stops there.
         /// </summary>
         private void btnAirportCode_TextChanged(object sender, EventArgs e)
         {
             try
             {
+                if (this.btnAirportCode.Text.Length < this.btnAirportCode.Properties.MaxLength)
+                {
+                    this.AirportPkey = 0;
+                    this.txtAirportRemark.Text = "";
+                    return;
+                }
                 if (!string.IsNullOrEmpty(this.btnAirportCode.Text))
                 {
                     // Single quotes are doubled so the code stays inside the N'...' literal. For
