@@ -333,6 +333,18 @@ namespace Tests
             }
             Assert.Equal("DAGT DCON 단독 PARTNER " + mawb[1] + " DPTN NRT LAX 진행", shown);
             Assert.Equal(new[] { "종료", "" }, closed);
+
+            // A booking saved before its MAWB is known shows the rest of its fields too
+            Add(mark + "W", "PARTNER", b => b.consol_booking_fkey_hawbairport = 4);
+            using (var list = BookingList())
+            using (var boxes = new Ui.Boxes())
+            {
+                Search(list, day, "NON PELMEVEL 제외", "전체");
+                Ui.WhenOpen<BRIDALIABookingViewForm>(f => true, f => { shown = Ui.Find<Control>(f, "btnHawbairportCode").Text; f.Close(); });
+                Ui.DoubleClick<IBooking>(Ui.Find<GridControl>(list, "gridBooking"), b => b.consol_booking_hawbno == mark + "W");
+                Assert.Empty(boxes.Texts);
+            }
+            Assert.Equal("NRT", shown);
         }
 
         [Fact]

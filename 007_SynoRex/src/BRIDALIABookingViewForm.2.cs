@@ -55,10 +55,13 @@ namespace SynoRex
                     // The air waybill number is expected as 3 digits, a separator, 4 digits, a
                     // separator, 4 digits; the three boxes take offsets 0, 4 and 9, so
                     // "123-4567-8901" shows as 123, 4567 and 8901. A null value or one shorter
-                    // than 13 characters throws here and ends the whole load.
-                    txtMawbno1.Text = BookingData.consol_booking_mawbno.Substring(0, 3);
-                    txtMawbno2.Text = BookingData.consol_booking_mawbno.Substring(4, 4);
-                    txtMawbno3.Text = BookingData.consol_booking_mawbno.Substring(9, 4);
+                    // than 13 characters leaves the three boxes as they were.
+                    if (BookingData.consol_booking_mawbno != null && BookingData.consol_booking_mawbno.Length >= 13)
+                    {
+                        txtMawbno1.Text = BookingData.consol_booking_mawbno.Substring(0, 3);
+                        txtMawbno2.Text = BookingData.consol_booking_mawbno.Substring(4, 4);
+                        txtMawbno3.Text = BookingData.consol_booking_mawbno.Substring(9, 4);
+                    }
 
                     strWhere = string.Format("WHERE consol_airport_pkey = {0} ", BookingData.consol_booking_fkey_hawbairport);
                     IAirport hawbairport = airportHandle.SelectOneData(strWhere);
