@@ -244,12 +244,12 @@ namespace SynoRex
 
             try
             {
-                // This opens HKLM for writing, which needs write rights to that hive. The key is
-                // created on first use, so later reads find it.
-                RegistryKey regServer = Registry.LocalMachine.OpenSubKey(@"Software\Consol\Consol", true);
+                // This opens HKLM read-only. If the key does not exist yet, no printer name is
+                // returned.
+                RegistryKey regServer = Registry.LocalMachine.OpenSubKey(@"Software\Consol\Consol", false);
 
                 if (regServer == null)
-                    regServer = Registry.LocalMachine.CreateSubKey(@"Software\Consol\Consol");
+                    return strRTN;
 
                 // If the value is missing, the default "" is returned, and then no printer is
                 // preselected.
@@ -276,10 +276,17 @@ namespace SynoRex
                 if (regServer == null)
                     regServer = Registry.LocalMachine.CreateSubKey(@"Software\Consol\Consol");
 
-                // The last printer used for printing is remembered machine-wide, for every user.
+                // The last printer used for printing is remembered machine-wide, for every user,
+                // when the user may write to that hive.
                 regServer.SetValue("Printer", strName);
 
                 regServer.Close();
+            }
+            catch (UnauthorizedAccessException)
+            {
+            }
+            catch (System.Security.SecurityException)
+            {
             }
             catch (Exception ex)
             {
