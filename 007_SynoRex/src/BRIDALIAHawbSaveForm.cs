@@ -516,9 +516,8 @@ namespace SynoRex
                         this.memGoods.Text = htGotData["Desc1"].ToString().Replace("\n", "\r\n");
                     }
 
-                    // This runs after IssueDate1, so when both keys exist the issue date box ends
-                    // up holding the ServiceType1 text.
-                    if (htGotData.ContainsKey("ServiceType1"))
+                    // This runs after IssueDate1; when both keys exist the IssueDate1 value is kept.
+                    if (htGotData.ContainsKey("ServiceType1") && !htGotData.ContainsKey("IssueDate1"))
                     {
                         this.dateIssuedate.Text = htGotData["ServiceType1"].ToString();
                     }
