@@ -403,12 +403,12 @@ namespace SynoRex
 
             try
             {
-                // The key is under HKEY_LOCAL_MACHINE and is opened for writing. Writing to that
+                // The key is under HKEY_LOCAL_MACHINE and is opened read-only. Writing to that
                 // hive normally needs administrator rights.
-                Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Consol" + "\\" + "Consol", true);
+                Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Consol" + "\\" + "Consol", false);
 
-                // The first run creates the key, so the read below always has a key to read from.
-                if (regkey == null) regkey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Consol" + "\\" + "Consol");
+                // Before the first save the key does not exist, so no printer name is returned.
+                if (regkey == null) return strPrinterName;
 
                 // Returns an empty string when no printer has been saved yet.
                 strPrinterName = regkey.GetValue("Printer", "").ToString();
@@ -433,13 +433,19 @@ namespace SynoRex
             {
                 Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\Consol" + "\\" + "Consol", true);
 
-                // The key is created if it is missing, just as in LoadPrinterName. The saved value
-                // is shared by every user of the machine.
+                // The key is created if it is missing. The saved value is shared by every user of
+                // the machine, and is kept only when the user may write to that hive.
                 if (regkey == null) regkey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\Consol" + "\\" + "Consol");
 
                 regkey.SetValue("Printer", strName);
 
                 regkey.Close();
+            }
+            catch (UnauthorizedAccessException)
+            {
+            }
+            catch (System.Security.SecurityException)
+            {
             }
             catch (Exception ex)
             {
