@@ -20,9 +20,9 @@ SQL="mariadb --defaults-file=$MDB/my.cnf -uroot"
 STANDIN=stubs/SqlServer
 
 # database name and the files that create it, in order
-DATABASES="consolDB:005_ConsolDataHandles/consolDB.sql,005_ConsolDataHandles/consolDB.sample.sql
-trucking2DB:008_truckingDataHandles/trucking2DB.sql
-BLHUBNEW:003_BelteTra/BLHUBNEW.sql"
+DATABASES="consolDB:ConsolDataHandles/consolDB.sql,ConsolDataHandles/consolDB.sample.sql
+trucking2DB:truckingDataHandles/trucking2DB.sql
+BLHUBNEW:BelteTra/BLHUBNEW.sql"
 
 listening() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 

@@ -4,8 +4,8 @@
 # fonts.conf gives the forms' font the size they are designed in.
 set -e
 cd "$(dirname "$0")"
-dotnet build 007_SynoRex/SynoRex.csproj -nologo -v q
+dotnet build SynoRex/SynoRex.csproj -nologo -v q
 ./services.sh start
 export MONO_IOMAP=all MONO_REGISTRY_PATH=$PWD/run/registry FONTCONFIG_FILE=$PWD/fonts.conf
-cd 007_SynoRex/bin/Debug
+cd SynoRex/bin/Debug
 if [ -n "$DISPLAY" ]; then exec mono SynoRex.exe; else exec xvfb-run -a -s "-screen 0 1280x1024x24" mono SynoRex.exe; fi
