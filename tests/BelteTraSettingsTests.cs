@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    // BelteTra issue 6: companies, the address book, members, lookups, FIS settings, hook limits and
+    // BelteTra: companies, the address book, members, lookups, FIS settings, hook limits and
     // broadcasting, through RemotingClass against BLHUBNEW.
     public class BelteTraSettingsTests : IClassFixture<BelteTraFixture>
     {

@@ -100,7 +100,7 @@ namespace Tests
         public static ASHIPPERDATA AShipper(string blno) => new ASHIPPERDATA { edi_blno = blno, shipper = "S2", consignee = "C2", notify = "N2", notify_same = 1, package = 1, package_unit = "PKG", weight = 1m, weight_unit = "KGS", measure = 1m, measure_unit = "CBM", mark_no = "M2", desc_goods = "D2" };
     }
 
-    // BelteTra issue 5: log in and the shipping-request jobs, through RemotingClass against BLHUBNEW.
+    // BelteTra: log in and the shipping-request jobs, through RemotingClass against BLHUBNEW.
     public class BelteTraRequestTests : IClassFixture<BelteTraFixture>
     {
         readonly BelteTraFixture f;
