@@ -177,7 +177,7 @@ namespace AutoUpdate {
 
                     for (int i = 0; i < downFiles.Length; i++) {
                         Application.DoEvents();
-                        if(downFiles[i].Name.Equals("list.cfg")) continue;
+                        if(downFiles[i].Name.Equals(strListFile)) continue;
                         if(downFiles[i].Name.ToUpper().Equals(strAutoUpdaterExeName.ToUpper())) continue;
 
                         string strMoveFilePath = "";

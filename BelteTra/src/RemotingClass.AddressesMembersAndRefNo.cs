@@ -752,7 +752,7 @@ namespace BelteTra
 						{
 							type = rdr.GetInt32(0);
 
-							if(! (type == 4 || type == 5)) 
+							if(! (type == (int)SRTYPE.LCLH || type == (int)SRTYPE.CONSOL)) 
 								throw new Exception("추가 하려는 항목의 유형이 기존 항목과 일치 하지 않습니다.");
 						}
 						else
@@ -852,7 +852,7 @@ namespace BelteTra
 					{
 						type = rdr.GetInt32(0);
 
-						if(! (type == 4 || type == 5)) 
+						if(! (type == (int)SRTYPE.LCLH || type == (int)SRTYPE.CONSOL)) 
 							throw new Exception("추가 하려는 항목의 유형이 기존 항목과 일치 하지 않습니다.");
 					}
 					else

@@ -389,7 +389,7 @@ namespace BelteTra
                 sql += "	FROM [BLHUBNEW].[dbo].[TBL_RECEIVE_BOX] r LEFT JOIN [BLHUBNEW].[zennetec].[TBL_SR] s on r.[sr_seq] = s.[sr_seq] ";
                 // For type 5, the list shows type 4 and 5 rows, but leaves out any ref_no that
                 // appears on exactly one type-4 request of this company.
-                if (sr_type == 5)
+                if (sr_type == (int)SRTYPE.CONSOL)
                 {
                     sql += "	WHERE r.[cid] = @ccode and s.[del_yn] = 'N' and s.[sr_type] in (4,5) ";
                     sql += "        and s.[ref_no] not in (select [ref_no] from ";
@@ -402,7 +402,7 @@ namespace BelteTra
                     sql += "                group by ss.[ref_no]) rr ";
                     sql += "            where rr.cnt = 1) ";
                 }
-                else if (sr_type == 4)
+                else if (sr_type == (int)SRTYPE.LCLH)
                 {
                     sql += "	WHERE r.[cid] = @ccode and s.[del_yn] = 'N' and s.[sr_type] in (4) ";
                     sql += "        and s.[ref_no] not in (select [ref_no] from ";

@@ -161,7 +161,7 @@ strSql = "UPDATE consol_rent_tbl SET "
 
                 SqlCommand sqlCmd = new SqlCommand(strQuery + strSelectQuery, sqlcon);
                 sqlCmd.CommandType = System.Data.CommandType.Text;
-                sqlCmd.CommandTimeout = 100;
+                sqlCmd.CommandTimeout = DBSetting.nWaitime;
                 dReader = sqlCmd.ExecuteReader();
 
                 if (dReader.Read())
@@ -201,7 +201,7 @@ strSql = "UPDATE consol_rent_tbl SET "
 
                 SqlCommand sqlCmd = new SqlCommand(strQuery + strSelectQuery, sqlcon);
                 sqlCmd.CommandType = System.Data.CommandType.Text;
-                sqlCmd.CommandTimeout = 100;
+                sqlCmd.CommandTimeout = DBSetting.nWaitime;
                 dReader = sqlCmd.ExecuteReader();
 
                 while (dReader.Read())

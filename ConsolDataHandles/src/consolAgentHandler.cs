@@ -168,7 +168,7 @@ namespace ConsolDataHandles
 
                 cmd = new SqlCommand(strQuery + strSelectQuery, DBDataConnection);
                 cmd.CommandType = CommandType.Text;
-                cmd.CommandTimeout = 100;
+                cmd.CommandTimeout = DBSetting.nWaitime;
                 drDataReader = cmd.ExecuteReader();
 
                 if(drDataReader.Read()) eData = GetDataReader(drDataReader);
@@ -204,7 +204,7 @@ namespace ConsolDataHandles
 
                 cmd = new SqlCommand(strQuery + strSelectQuery + "ORDER BY consol_agent_code ", DBDataConnection);
                 cmd.CommandType = CommandType.Text;
-                cmd.CommandTimeout = 100;
+                cmd.CommandTimeout = DBSetting.nWaitime;
                 drDataReader = cmd.ExecuteReader();
 
                 while(drDataReader.Read())

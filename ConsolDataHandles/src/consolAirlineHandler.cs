@@ -141,7 +141,7 @@ namespace ConsolDataHandles
                 }
                 SqlCommand cmd = new SqlCommand(strQuery + strSelectQuery, conn);
                 cmd.CommandType = CommandType.Text;
-                cmd.CommandTimeout = 100;
+                cmd.CommandTimeout = DBSetting.nWaitime;
                 rs = cmd.ExecuteReader();
 
                 if (rs.Read()) iResult = GetDataReader(rs);
@@ -172,7 +172,7 @@ namespace ConsolDataHandles
                 }
                 SqlCommand cmd = new SqlCommand(strQuery + strSelectQuery, conn);
                 cmd.CommandType = CommandType.Text;
-                cmd.CommandTimeout = 100;
+                cmd.CommandTimeout = DBSetting.nWaitime;
                 rs = cmd.ExecuteReader();
 
                 while (rs.Read())

@@ -140,7 +140,7 @@ namespace ConsolDataHandles
 
                 SqlCommand Cmd = new SqlCommand(strQuery + strSelectQuery, conSql);
                 Cmd.CommandType = CommandType.Text;
-                Cmd.CommandTimeout = 100;
+                Cmd.CommandTimeout = DBSetting.nWaitime;
                 dReader = Cmd.ExecuteReader();
                 if (dReader.Read().Equals(true))
                     iData = GetDataReader(dReader);
@@ -174,7 +174,7 @@ namespace ConsolDataHandles
 
                 SqlCommand Cmd = new SqlCommand(strQuery + strSelectQuery, conSql);
                 Cmd.CommandType = CommandType.Text;
-                Cmd.CommandTimeout = 100;
+                Cmd.CommandTimeout = DBSetting.nWaitime;
                 dReader = Cmd.ExecuteReader();
                 while (dReader.Read())
                 {

@@ -323,7 +323,7 @@ namespace ConsolDataHandles
 
                 SqlCommand cmd = new SqlCommand(strQuery + strSelectQuery, conn);
                 cmd.CommandType = CommandType.Text;
-                cmd.CommandTimeout = 100;
+                cmd.CommandTimeout = DBSetting.nWaitime;
                 rs = cmd.ExecuteReader();
 
                 if (rs.Read()) iResult = GetDataReader(rs);
@@ -355,7 +355,7 @@ namespace ConsolDataHandles
 
                 SqlCommand cmd = new SqlCommand(strQuery + strSelectQuery, conn);
                 cmd.CommandType = CommandType.Text;
-                cmd.CommandTimeout = 100;
+                cmd.CommandTimeout = DBSetting.nWaitime;
                 rs = cmd.ExecuteReader();
 
                 while (rs.Read())

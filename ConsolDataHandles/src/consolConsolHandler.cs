@@ -180,7 +180,7 @@ namespace ConsolDataHandles
 				}
 				SqlCommand myCommand = new SqlCommand( strQuery + strSelectQuery, dbConnectionInst );
 				myCommand.CommandType = CommandType.Text;
-				myCommand.CommandTimeout = 100;
+				myCommand.CommandTimeout = DBSetting.nWaitime;
 				dReader = myCommand.ExecuteReader();
 				if ( dReader.Read() )
 					rtnData  = GetDataReader( dReader );			
@@ -215,7 +215,7 @@ namespace ConsolDataHandles
 				}
 				SqlCommand myCommand = new SqlCommand( strQuery + strSelectQuery, dbConnectionInst );
 				myCommand.CommandType = CommandType.Text;
-				myCommand.CommandTimeout = 100;
+				myCommand.CommandTimeout = DBSetting.nWaitime;
 				dReader = myCommand.ExecuteReader();
 				while( dReader.Read() )
 				{

@@ -176,7 +176,7 @@ strSql = "UPDATE consol_consolstaff_tbl SET "
 
                 SqlCommand sqlCmd = new SqlCommand(strQuery + strSelectQuery, sqlcon);
                 sqlCmd.CommandType = System.Data.CommandType.Text;
-                sqlCmd.CommandTimeout = 100;
+                sqlCmd.CommandTimeout = DBSetting.nWaitime;
                 dReader = sqlCmd.ExecuteReader();
 
                 if (dReader.Read())
@@ -216,7 +216,7 @@ strSql = "UPDATE consol_consolstaff_tbl SET "
 
                 SqlCommand sqlCmd = new SqlCommand(strQuery + strSelectQuery, sqlcon);
                 sqlCmd.CommandType = System.Data.CommandType.Text;
-                sqlCmd.CommandTimeout = 100;
+                sqlCmd.CommandTimeout = DBSetting.nWaitime;
                 dReader = sqlCmd.ExecuteReader();
 
                 while (dReader.Read())

@@ -41,7 +41,7 @@ namespace ConsolDataHandles
 
                 SqlCommand command = new SqlCommand(strQuery, conn);
                 command.CommandType = CommandType.Text;
-                command.CommandTimeout = 100;
+                command.CommandTimeout = DBSetting.nWaitime;
                    
                 iRet = command.ExecuteNonQuery();
             }
@@ -78,7 +78,7 @@ namespace ConsolDataHandles
 
                 SqlCommand command = new SqlCommand(strQuery, conn);
                 command.CommandType = CommandType.Text;
-                command.CommandTimeout = 100;
+                command.CommandTimeout = DBSetting.nWaitime;
 
                 SqlParameter pRet   = command.Parameters.Add("@wID", SqlDbType.Int);
                 pRet.Direction       = ParameterDirection.Output;

@@ -158,7 +158,7 @@ strSql = "UPDATE consol_file_tbl SET "
 
                 SqlCommand sqlCmd = new SqlCommand(strQuery + strSelectQuery, sqlcon);
                 sqlCmd.CommandType = System.Data.CommandType.Text;
-                sqlCmd.CommandTimeout = 100;
+                sqlCmd.CommandTimeout = DBSetting.nWaitime;
                 dReader = sqlCmd.ExecuteReader();
 
                 if (dReader.Read())
@@ -198,7 +198,7 @@ strSql = "UPDATE consol_file_tbl SET "
 
                 SqlCommand sqlCmd = new SqlCommand(strQuery + strSelectQuery, sqlcon);
                 sqlCmd.CommandType = System.Data.CommandType.Text;
-                sqlCmd.CommandTimeout = 100;
+                sqlCmd.CommandTimeout = DBSetting.nWaitime;
                 dReader = sqlCmd.ExecuteReader();
 
                 while (dReader.Read())

@@ -157,7 +157,7 @@ namespace ConsolDataHandles
 
                 SqlCommand cmd = new SqlCommand(strQuery + strSelectQuery , connection);
                 cmd.CommandType = CommandType.Text;
-                cmd.CommandTimeout = 100;
+                cmd.CommandTimeout = DBSetting.nWaitime;
 
                 dReader = cmd.ExecuteReader();
                 if (dReader.Read()) iResult = GetDataReader(dReader);
@@ -195,7 +195,7 @@ namespace ConsolDataHandles
 
                 SqlCommand cmd = new SqlCommand(strQuery + strSelectQuery, connection);
                 cmd.CommandType = CommandType.Text;
-                cmd.CommandTimeout = 100;
+                cmd.CommandTimeout = DBSetting.nWaitime;
 
                 dReader = cmd.ExecuteReader();
                 while (dReader.Read())

@@ -227,7 +227,7 @@ namespace ConsolDataHandles
 
                 SqlCommand Cmd = new SqlCommand(strQuery + strSelectQuery, conSql);
                 Cmd.CommandType = CommandType.Text;
-                Cmd.CommandTimeout = 100;
+                Cmd.CommandTimeout = DBSetting.nWaitime;
                 dReader = Cmd.ExecuteReader();
                 if (dReader.Read().Equals(true))
                     iData = GetDataReader(dReader);
@@ -261,7 +261,7 @@ namespace ConsolDataHandles
 
                 SqlCommand Cmd = new SqlCommand(strQuery + strSelectQuery, conSql);
                 Cmd.CommandType = CommandType.Text;
-                Cmd.CommandTimeout = 100;
+                Cmd.CommandTimeout = DBSetting.nWaitime;
                 dReader = Cmd.ExecuteReader();
                 while (dReader.Read())
                 {

@@ -217,7 +217,7 @@ namespace ConsolDataHandles
 
                 cmd = new SqlCommand(strQuery + strSelectQuery, DBDataConnection);
                 cmd.CommandType = CommandType.Text;
-                cmd.CommandTimeout = 100;
+                cmd.CommandTimeout = DBSetting.nWaitime;
                 drDataReader = cmd.ExecuteReader();
 
                 if(drDataReader.Read()) eData = GetDataReader(drDataReader);
@@ -253,7 +253,7 @@ namespace ConsolDataHandles
 
                 cmd = new SqlCommand(strQuery + strSelectQuery, DBDataConnection);
                 cmd.CommandType = CommandType.Text;
-                cmd.CommandTimeout = 100;
+                cmd.CommandTimeout = DBSetting.nWaitime;
                 drDataReader = cmd.ExecuteReader();
 
                 while(drDataReader.Read())

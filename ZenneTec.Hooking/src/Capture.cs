@@ -2963,18 +2963,18 @@ namespace ZenneTec.Hooking
 
 			// freight_term is 1 for PP and 2 for CC, taken from the PP pair first. The CC pair is
 			// consulted only when the PP pair gave neither.
-			sd.freight_term = 0;
+			sd.freight_term = (int)BelteTra.FREIGHTTERMS.NONE;
 			if (FT_PP.Equals("PP"))
-				sd.freight_term = 1;
+				sd.freight_term = (int)BelteTra.FREIGHTTERMS.PREPAID;
 			if (FT_PP.Equals("CC"))
-				sd.freight_term = 2;
+				sd.freight_term = (int)BelteTra.FREIGHTTERMS.COLLECT;
 
-			if (sd.freight_term == 0)
+			if (sd.freight_term == (int)BelteTra.FREIGHTTERMS.NONE)
 			{
 				if (FT_CC.Equals("PP"))
-					sd.freight_term = 1;
+					sd.freight_term = (int)BelteTra.FREIGHTTERMS.PREPAID;
 				if (FT_CC.Equals("CC"))
-					sd.freight_term = 2;
+					sd.freight_term = (int)BelteTra.FREIGHTTERMS.COLLECT;
 			}
 
 			// PreCarriageBy
@@ -3473,18 +3473,18 @@ namespace ZenneTec.Hooking
 					FT_CC = FreightTermsCC1;
 			}
 
-			sd.freight_term = 0;
+			sd.freight_term = (int)BelteTra.FREIGHTTERMS.NONE;
 			if (FT_PP.Equals("PP"))
-				sd.freight_term = 1;
+				sd.freight_term = (int)BelteTra.FREIGHTTERMS.PREPAID;
 			if (FT_PP.Equals("CC"))
-				sd.freight_term = 2;
+				sd.freight_term = (int)BelteTra.FREIGHTTERMS.COLLECT;
 
-			if (sd.freight_term == 0)
+			if (sd.freight_term == (int)BelteTra.FREIGHTTERMS.NONE)
 			{
 				if (FT_CC.Equals("PP"))
-					sd.freight_term = 1;
+					sd.freight_term = (int)BelteTra.FREIGHTTERMS.PREPAID;
 				if (FT_CC.Equals("CC"))
-					sd.freight_term = 2;
+					sd.freight_term = (int)BelteTra.FREIGHTTERMS.COLLECT;
 			}
 
 			// PreCarriageBy
