@@ -83,7 +83,7 @@ namespace ZenneTec.Hooking
 			htWinList = new Hashtable();
 
 			string msg = "";
-			bool b = this.loadAppList(ref msg);
+			this.loadAppList(ref msg);
 
 			intCaptionHeight = SystemInformation.CaptionHeight;
 			intMenuHeight = SystemInformation.MenuHeight;
@@ -266,8 +266,7 @@ namespace ZenneTec.Hooking
 			// via GW_HWNDNEXT, so children are listed in z-order.
 			int hChild = WIN32.GetWindow (hWnd, (uint) WIN32.GetWindowDirection.GW_CHILD);
 
-			bool b = (hChild > 0);
-			if (b)
+			if (hChild > 0)
 				hChild = WIN32.GetWindow (hChild, (uint) WIN32.GetWindowDirection.GW_HWNDFIRST);
 
 			WIN32 win = new WIN32();
@@ -321,8 +320,7 @@ namespace ZenneTec.Hooking
 			// without children.
 			int hChild = WIN32.GetWindow (hWnd, (uint) WIN32.GetWindowDirection.GW_CHILD);
 
-			bool b = (hChild > 0);
-			if (b)
+			if (hChild > 0)
 				hChild = WIN32.GetWindow (hChild, (uint) WIN32.GetWindowDirection.GW_HWNDFIRST);
 
 			WIN32 win = new WIN32();
@@ -384,10 +382,8 @@ namespace ZenneTec.Hooking
 			// Sets the horizontal offset used for off-screen edges before the search.
 			lngOffSet = offset;
 
-			bool b = false;
 			msg = "";
-			b = findApp(appCaption, ref msg);
-			return b;
+			return findApp(appCaption, ref msg);
 		}
 
 		/// <summary>
@@ -403,10 +399,8 @@ namespace ZenneTec.Hooking
 			// this one calls.
 			lngOffSetY = offsety;
 			
-			bool b = false;
 			msg = "";
-			b = findApp(appCaption, offset, ref msg);
-			return b;
+			return findApp(appCaption, offset, ref msg);
 		}
 
 		/// <summary>
@@ -651,11 +645,9 @@ namespace ZenneTec.Hooking
 		/// <returns></returns>
 		public bool CompareApp(string xml, ref string msg)
 		{
-			bool b = false;
 			msg = "";
 
-			b = this.CompareApp(0, xml, ref msg);
-			return b;
+			return this.CompareApp(0, xml, ref msg);
 		}
 
 		/// <summary>
@@ -5981,7 +5973,6 @@ namespace ZenneTec.Hooking
 		/// <returns></returns>
 		private bool CompactHookSub(ref ArrayList arrSub)
 		{
-			bool b = false;
 			for ( int i = arrSub.Count - 1; i >= 0 ; i--)
 			{
 				WinInfo wi = (WinInfo)arrSub[i];
@@ -5998,8 +5989,7 @@ namespace ZenneTec.Hooking
 				wi.ChildTree = arrChild;
 				arrSub[i] = wi;
 			}
-			b = true;
-			return b;
+			return true;
 		}
 		#endregion
 
