@@ -501,7 +501,7 @@ namespace BelteTra
 				SqlParameter para28 = sqlCom.Parameters.Add("@desc_goods", SqlDbType.Text); para28.Value = sd.desc_goods;					
 				SqlParameter para29 = sqlCom.Parameters.Add("@freight_term", SqlDbType.Int); para29.Value = sd.freight_term;
 				// AMS 연동에 의해 추가
-				SqlParameter para29_vay = sqlCom.Parameters.Add("@vessel", SqlDbType.VarChar, 255); para29_vay.Value = sd.vessel;
+				SqlParameter para29_vessel = sqlCom.Parameters.Add("@vessel", SqlDbType.VarChar, 255); para29_vessel.Value = sd.vessel;
 				SqlParameter para30 = sqlCom.Parameters.Add("@voyage", SqlDbType.VarChar, 50); para30.Value = sd.voyage;
 				SqlParameter para31 = sqlCom.Parameters.Add("@flag", SqlDbType.VarChar, 50); para31.Value = sd.flag;
 				SqlParameter para31_2 = sqlCom.Parameters.Add("@package", SqlDbType.BigInt); para31_2.Value = sd.package;
@@ -613,7 +613,7 @@ namespace BelteTra
 					SqlParameter para28 = sqlCom.Parameters.Add("@desc_goods", SqlDbType.Text); para28.Value = sd.desc_goods;					
 					SqlParameter para29 = sqlCom.Parameters.Add("@freight_term", SqlDbType.Int); para29.Value = sd.freight_term;
 					// AMS 연동에 의해 추가
-					SqlParameter para29_vay = sqlCom.Parameters.Add("@vessel", SqlDbType.VarChar, 255); para29_vay.Value = sd.vessel;
+					SqlParameter para29_vessel = sqlCom.Parameters.Add("@vessel", SqlDbType.VarChar, 255); para29_vessel.Value = sd.vessel;
 					SqlParameter para30 = sqlCom.Parameters.Add("@voyage", SqlDbType.VarChar, 50); para30.Value = sd.voyage;
 					SqlParameter para31 = sqlCom.Parameters.Add("@flag", SqlDbType.VarChar, 50); para31.Value = sd.flag;
 				    SqlParameter para31_2 = sqlCom.Parameters.Add("@package", SqlDbType.BigInt); para31_2.Value = sd.package;

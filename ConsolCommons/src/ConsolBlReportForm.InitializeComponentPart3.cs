@@ -11,7 +11,7 @@ namespace ConsolCommons
 {
     public partial class ConsolBlReportForm : DevExpress.XtraReports.UI.XtraReport
     {
-		#region metovone
+		#region Layout, part 3
 
 		/// <summary>
 		/// Dpi 254 makes units tenths of a millimetre, so a width of 1880 is 188 mm.

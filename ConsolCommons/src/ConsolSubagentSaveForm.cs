@@ -160,7 +160,7 @@ namespace ConsolCommons
                 GetData();
 
                 if (!SubagentMode) RetValue = SubagentHandle.consol_subagent_tbl_Insert(SubagentData);
-                else RetValue = SubagentHandle.consol_subagnet_tbl_Update(SubagentData);
+                else RetValue = SubagentHandle.consol_subagent_tbl_Update(SubagentData);
 
                 this.Close();
             }

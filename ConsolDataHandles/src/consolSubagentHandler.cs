@@ -108,7 +108,7 @@ namespace ConsolDataHandles
         /// </summary>
         /// <param name="iData">data object</param>
         /// <returns>Success : 1</returns>
-        public int consol_subagnet_tbl_Update(ISubagent iData)
+        public int consol_subagent_tbl_Update(ISubagent iData)
         {
             int nResult = 0;
             if (iData == null) return nResult;

@@ -17,7 +17,7 @@ namespace SynoRex
     /// </summary>
     public partial class BRIDALIABookingSaveForm : DevExpress.XtraEditors.XtraForm
     {
-        #region ----- Eevnt Region -----
+        #region ----- Event Region -----
 
         /// <summary>
         /// Double-clicking a single focused file row lets the user change its file type. Afterwards
@@ -245,7 +245,7 @@ namespace SynoRex
             try
             {
                 // 기존 예약을 불러왔을 경우 activate 변경
-                if (BookingNonMode)
+                if (BookingMode)
                 {
                     btnDelete.Enabled = true;
                     btnFileadd.Enabled = true;
@@ -432,7 +432,7 @@ namespace SynoRex
             try
             {
                 // 기존예약일 시
-                if (BookingNonMode)
+                if (BookingMode)
                 {
                     //화물관리회사
                     btnConsolCode.Text = BookingData.consol_consol_code;

@@ -61,7 +61,7 @@ namespace SynoRex
                 btnGet.Click += new EventHandler(btnGet_Click);
                 btnSend.Click += new EventHandler(btnSend_Click);
                 btnClose.Click += new EventHandler(btnClose_Click);
-                this.Load += new EventHandler(BRIDALIAHawbSaveForm_Load);
+                this.Load += new EventHandler(BRIDALIAMawbSaveForm_Load);
             }
             catch (Exception ex)
             {
@@ -73,9 +73,9 @@ namespace SynoRex
 
         #endregion
 
-        #region [BRIDALIAHawbSaveForm_Load]
+        #region [BRIDALIAMawbSaveForm_Load]
 
-        private void BRIDALIAHawbSaveForm_Load(object sender, EventArgs e)
+        private void BRIDALIAMawbSaveForm_Load(object sender, EventArgs e)
         {
 
             try
@@ -103,7 +103,7 @@ namespace SynoRex
             // These tables start empty so that the Count checks after the branches work even when
             // the user answers No and no import runs.
             Hashtable htDuplicated = new Hashtable();
-            Hashtable htNotFoundeded = new Hashtable();
+            Hashtable htNotFound = new Hashtable();
 
             try
             {
@@ -138,7 +138,7 @@ namespace SynoRex
                             "검색", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                         if (ddd == DialogResult.Yes)
                         {
-                            btn = searchFIS(out htData, out htDuplicated, out htNotFoundeded, out errMsg);
+                            btn = searchFIS(out htData, out htDuplicated, out htNotFound, out errMsg);
                         }
                     }
                     else
@@ -146,11 +146,11 @@ namespace SynoRex
                         btn = hook.ImportData2(imp, ref errMsg);
                         htData = hook.ImportedData;
                         htDuplicated = hook.DuplicatedList;
-                        htNotFoundeded = hook.NotFoundList;
+                        htNotFound = hook.NotFoundList;
 
-                        if (htNotFoundeded.Count > 0)
+                        if (htNotFound.Count > 0)
                         {
-                            MessageBox.Show(htNotFoundeded.Count.ToString() + " 개의 항목을 찾을 수 없습니다.", "정보",
+                            MessageBox.Show(htNotFound.Count.ToString() + " 개의 항목을 찾을 수 없습니다.", "정보",
                                 MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                         if (htDuplicated.Count > 0)
@@ -161,13 +161,13 @@ namespace SynoRex
                         // Any missing or duplicated item means the running program no longer
                         // matches the saved setting. The user is offered a fresh search, whose
                         // results replace all three tables.
-                        if (htNotFoundeded.Count > 0 || htDuplicated.Count > 0)
+                        if (htNotFound.Count > 0 || htDuplicated.Count > 0)
                         {
                             DialogResult ddd = MessageBox.Show("프로그램이 변경되었습니다. 가져오기 할 프로그램을 검색합니다.",
                                 "검색", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                             if (ddd == DialogResult.Yes)
                             {
-                                btn = searchFIS(out htData, out htDuplicated, out htNotFoundeded, out errMsg);
+                                btn = searchFIS(out htData, out htDuplicated, out htNotFound, out errMsg);
                             }
                         }
                     }
@@ -178,13 +178,13 @@ namespace SynoRex
                         "검색", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                     if (ddd == DialogResult.Yes)
                     {
-                        bool btn = searchFIS(out htData, out htDuplicated, out htNotFoundeded, out errMsg);
+                        bool btn = searchFIS(out htData, out htDuplicated, out htNotFound, out errMsg);
                     }
                 }
 
                 // If the last import attempt still reports missing or duplicated items, nothing is
                 // copied into the form. This holds even when htData has entries.
-                if (htNotFoundeded.Count > 0) return;
+                if (htNotFound.Count > 0) return;
                 if (htDuplicated.Count > 0) return;
 
                 if (htData.Count > 0)
