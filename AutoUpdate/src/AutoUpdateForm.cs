@@ -36,14 +36,14 @@ namespace AutoUpdate {
 
         private void FormInitialize() {
             try {
-                Shown   += new EventHandler(AutoManagerForm_Load);
+                Shown   += new EventHandler(AutoUpdateForm_Shown);
             }
             catch(Exception ex) {
                 MessageBox.Show(ex.Message);
             }
         }
 
-        private void AutoManagerForm_Load(object sender, EventArgs e) {
+        private void AutoUpdateForm_Shown(object sender, EventArgs e) {
             try {
                 AutoManager();
             } catch(Exception ex) {

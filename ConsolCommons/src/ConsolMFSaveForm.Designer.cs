@@ -46,8 +46,8 @@ namespace ConsolCommons
             this.colHRealpcs = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.bandHRealgwt = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
             this.colHRealgwt = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.bandHAwbgwt = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.colHAwbgwt = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.bandHChargeable = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colHChargeable = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.txtFltno = new DevExpress.XtraEditors.TextEdit();
             this.dateObdate = new DevExpress.XtraEditors.DateEdit();
             this.txtOrigin = new DevExpress.XtraEditors.TextEdit();
@@ -430,7 +430,7 @@ namespace ConsolCommons
             this.bandHDest,
             this.bandHRealpcs,
             this.bandHRealgwt,
-            this.bandHAwbgwt,
+            this.bandHChargeable,
             this.bandHItem});
             this.bandedManifest.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
             this.colHNo,
@@ -438,7 +438,7 @@ namespace ConsolCommons
             this.colHEststatus,
             this.colHRealpcs,
             this.colHRealgwt,
-            this.colHAwbgwt,
+            this.colHChargeable,
             this.colHItem});
             this.bandedManifest.GridControl = this.gridManifest;
             this.bandedManifest.Name = "bandedManifest";
@@ -572,32 +572,32 @@ namespace ConsolCommons
             this.colHRealgwt.Visible = true;
             this.colHRealgwt.Width = 127;
             // 
-            // bandHAwbgwt
+            // bandHChargeable
             // 
-            this.bandHAwbgwt.AppearanceHeader.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.bandHAwbgwt.AppearanceHeader.Options.UseFont = true;
-            this.bandHAwbgwt.AppearanceHeader.Options.UseTextOptions = true;
-            this.bandHAwbgwt.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.bandHAwbgwt.Caption = "Chargeable W/T";
-            this.bandHAwbgwt.Columns.Add(this.colHAwbgwt);
-            this.bandHAwbgwt.Name = "bandHAwbgwt";
-            this.bandHAwbgwt.VisibleIndex = 4;
-            this.bandHAwbgwt.Width = 127;
+            this.bandHChargeable.AppearanceHeader.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bandHChargeable.AppearanceHeader.Options.UseFont = true;
+            this.bandHChargeable.AppearanceHeader.Options.UseTextOptions = true;
+            this.bandHChargeable.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.bandHChargeable.Caption = "Chargeable W/T";
+            this.bandHChargeable.Columns.Add(this.colHChargeable);
+            this.bandHChargeable.Name = "bandHChargeable";
+            this.bandHChargeable.VisibleIndex = 4;
+            this.bandHChargeable.Width = 127;
             // 
-            // colHAwbgwt
+            // colHChargeable
             // 
-            this.colHAwbgwt.AppearanceCell.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.colHAwbgwt.AppearanceCell.Options.UseFont = true;
-            this.colHAwbgwt.AppearanceCell.Options.UseTextOptions = true;
-            this.colHAwbgwt.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.colHAwbgwt.AppearanceHeader.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.colHAwbgwt.AppearanceHeader.Options.UseFont = true;
-            this.colHAwbgwt.Caption = " ";
-            this.colHAwbgwt.FieldName = "consol_manifest_chargeable";
-            this.colHAwbgwt.Name = "colHAwbgwt";
-            this.colHAwbgwt.OptionsColumn.AllowEdit = false;
-            this.colHAwbgwt.Visible = true;
-            this.colHAwbgwt.Width = 127;
+            this.colHChargeable.AppearanceCell.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.colHChargeable.AppearanceCell.Options.UseFont = true;
+            this.colHChargeable.AppearanceCell.Options.UseTextOptions = true;
+            this.colHChargeable.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colHChargeable.AppearanceHeader.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.colHChargeable.AppearanceHeader.Options.UseFont = true;
+            this.colHChargeable.Caption = " ";
+            this.colHChargeable.FieldName = "consol_manifest_chargeable";
+            this.colHChargeable.Name = "colHChargeable";
+            this.colHChargeable.OptionsColumn.AllowEdit = false;
+            this.colHChargeable.Visible = true;
+            this.colHChargeable.Width = 127;
             // 
             // txtFltno
             // 
@@ -883,8 +883,8 @@ namespace ConsolCommons
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colHRealpcs;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand bandHRealgwt;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colHRealgwt;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand bandHAwbgwt;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colHAwbgwt;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand bandHChargeable;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colHChargeable;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand bandHItem;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colHItem;
         private DevExpress.XtraEditors.TextEdit txtFltno;

@@ -53,7 +53,7 @@ namespace ConsolCommons
                 btnPrint.Click += new EventHandler(btnPrint_Click);
                 btnClose.Click += new EventHandler(btnClose_Click);
 
-                this.Load += new EventHandler(GOAMFSaveForm_Load);
+                this.Load += new EventHandler(ConsolMFSaveForm_Load);
             }
             catch (Exception ex)
             {
@@ -64,7 +64,7 @@ namespace ConsolCommons
         /// <summary>
         /// 폼로드 이벤트
         /// </summary>
-        private void GOAMFSaveForm_Load(object sender, EventArgs e)
+        private void ConsolMFSaveForm_Load(object sender, EventArgs e)
         {
             try
             {

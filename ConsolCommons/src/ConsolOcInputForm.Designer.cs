@@ -38,11 +38,11 @@ namespace ConsolCommons
             this.BindingOc = new System.Windows.Forms.BindingSource(this.components);
             this.DSOc = new ConsolDataTypes.consol_oc_tbl();
             this.bandedOCAgent = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
-            this.bandLength = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.colLength = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.bandWide = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.colWide = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.itemWide = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
+            this.bandItem = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colItem = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.bandCharge = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colCharge = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.itemCharge = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.tlpTotal = new System.Windows.Forms.TableLayoutPanel();
             this.tlpTop = new System.Windows.Forms.TableLayoutPanel();
@@ -56,7 +56,7 @@ namespace ConsolCommons
             ((System.ComponentModel.ISupportInitialize)(this.BindingOc)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DSOc)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bandedOCAgent)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.itemWide)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.itemCharge)).BeginInit();
             this.tlpTotal.SuspendLayout();
             this.tlpTop.SuspendLayout();
             this.tlpBottom.SuspendLayout();
@@ -107,7 +107,7 @@ namespace ConsolCommons
             this.gridOCAgent.MainView = this.bandedOCAgent;
             this.gridOCAgent.Name = "gridOCAgent";
             this.gridOCAgent.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
-            this.itemWide});
+            this.itemCharge});
             this.gridOCAgent.Size = new System.Drawing.Size(323, 194);
             this.gridOCAgent.TabIndex = 0;
             this.gridOCAgent.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
@@ -127,11 +127,11 @@ namespace ConsolCommons
             // bandedOCAgent
             // 
             this.bandedOCAgent.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
-            this.bandLength,
-            this.bandWide});
+            this.bandItem,
+            this.bandCharge});
             this.bandedOCAgent.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
-            this.colLength,
-            this.colWide});
+            this.colItem,
+            this.colCharge});
             this.bandedOCAgent.GridControl = this.gridOCAgent;
             this.bandedOCAgent.Name = "bandedOCAgent";
             this.bandedOCAgent.OptionsCustomization.AllowSort = false;
@@ -141,52 +141,52 @@ namespace ConsolCommons
             this.bandedOCAgent.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
             this.bandedOCAgent.OptionsView.ShowGroupPanel = false;
             // 
-            // bandLength
+            // bandItem
             // 
-            this.bandLength.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.bandLength.AppearanceHeader.Options.UseFont = true;
-            this.bandLength.AppearanceHeader.Options.UseTextOptions = true;
-            this.bandLength.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.bandLength.Caption = "ITEM";
-            this.bandLength.Columns.Add(this.colLength);
-            this.bandLength.Name = "bandLength";
-            this.bandLength.VisibleIndex = 0;
-            this.bandLength.Width = 50;
+            this.bandItem.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.bandItem.AppearanceHeader.Options.UseFont = true;
+            this.bandItem.AppearanceHeader.Options.UseTextOptions = true;
+            this.bandItem.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.bandItem.Caption = "ITEM";
+            this.bandItem.Columns.Add(this.colItem);
+            this.bandItem.Name = "bandItem";
+            this.bandItem.VisibleIndex = 0;
+            this.bandItem.Width = 50;
             // 
-            // colLength
+            // colItem
             // 
-            this.colLength.Caption = " ";
-            this.colLength.FieldName = "consol_oc_item";
-            this.colLength.Name = "colLength";
-            this.colLength.Visible = true;
-            this.colLength.Width = 50;
+            this.colItem.Caption = " ";
+            this.colItem.FieldName = "consol_oc_item";
+            this.colItem.Name = "colItem";
+            this.colItem.Visible = true;
+            this.colItem.Width = 50;
             // 
-            // bandWide
+            // bandCharge
             // 
-            this.bandWide.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.bandWide.AppearanceHeader.Options.UseFont = true;
-            this.bandWide.AppearanceHeader.Options.UseTextOptions = true;
-            this.bandWide.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.bandWide.Caption = "CHARGE";
-            this.bandWide.Columns.Add(this.colWide);
-            this.bandWide.Name = "bandWide";
-            this.bandWide.VisibleIndex = 1;
-            this.bandWide.Width = 50;
+            this.bandCharge.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.bandCharge.AppearanceHeader.Options.UseFont = true;
+            this.bandCharge.AppearanceHeader.Options.UseTextOptions = true;
+            this.bandCharge.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.bandCharge.Caption = "CHARGE";
+            this.bandCharge.Columns.Add(this.colCharge);
+            this.bandCharge.Name = "bandCharge";
+            this.bandCharge.VisibleIndex = 1;
+            this.bandCharge.Width = 50;
             // 
-            // colWide
+            // colCharge
             // 
-            this.colWide.Caption = " ";
-            this.colWide.ColumnEdit = this.itemWide;
-            this.colWide.FieldName = "consol_oc_charge";
-            this.colWide.Name = "colWide";
-            this.colWide.Visible = true;
-            this.colWide.Width = 50;
+            this.colCharge.Caption = " ";
+            this.colCharge.ColumnEdit = this.itemCharge;
+            this.colCharge.FieldName = "consol_oc_charge";
+            this.colCharge.Name = "colCharge";
+            this.colCharge.Visible = true;
+            this.colCharge.Width = 50;
             // 
-            // itemWide
+            // itemCharge
             // 
-            this.itemWide.AutoHeight = false;
-            this.itemWide.Mask.ShowPlaceHolders = false;
-            this.itemWide.Name = "itemWide";
+            this.itemCharge.AutoHeight = false;
+            this.itemCharge.Mask.ShowPlaceHolders = false;
+            this.itemCharge.Name = "itemCharge";
             // 
             // btnSave
             // 
@@ -325,7 +325,7 @@ namespace ConsolCommons
             ((System.ComponentModel.ISupportInitialize)(this.BindingOc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DSOc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bandedOCAgent)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.itemWide)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.itemCharge)).EndInit();
             this.tlpTotal.ResumeLayout(false);
             this.tlpTop.ResumeLayout(false);
             this.tlpBottom.ResumeLayout(false);
@@ -344,11 +344,11 @@ namespace ConsolCommons
         private DevExpress.XtraGrid.GridControl gridOCAgent;
         private System.Windows.Forms.BindingSource BindingOc;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView bandedOCAgent;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand bandLength;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colLength;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand bandWide;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colWide;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit itemWide;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand bandItem;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colItem;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand bandCharge;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colCharge;
+        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit itemCharge;
         private DevExpress.XtraEditors.SimpleButton btnSave;
         private System.Windows.Forms.TableLayoutPanel tlpTotal;
         private System.Windows.Forms.TableLayoutPanel tlpTop;

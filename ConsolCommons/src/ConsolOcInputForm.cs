@@ -6,12 +6,12 @@ namespace ConsolCommons
 {
     public partial class ConsolOcInputForm : DevExpress.XtraEditors.XtraForm
     {
-        bool InputMode = false;
+        bool ViewMode = false;
 
           string OCList = string.Empty;
           string OCTotal = string.Empty;
 
-        public ConsolOcInputForm(bool bMode, string strList)
+        public ConsolOcInputForm(bool bViewMode, string strList)
         {
             try
             {
@@ -20,7 +20,7 @@ namespace ConsolCommons
 
                 // These are assigned after FormInitialize, which is fine because they are first
                 // read in the Load handler, not in the constructor.
-                InputMode = bMode;
+                ViewMode = bViewMode;
                 OCList = strList;
             }
             catch (Exception ex)
@@ -136,13 +136,13 @@ namespace ConsolCommons
         {
             try
             {
-                // InputMode true means view-only: save is hidden and both grid columns become
+                // ViewMode true means view-only: save is hidden and both grid columns become
                 // read-only, while deleting through the menu or the Delete key stays wired.
-                if (InputMode)
+                if (ViewMode)
                 {
                     btnSave.Visible = false;
-                    colLength.OptionsColumn.AllowEdit = false;
-                    colWide.OptionsColumn.AllowEdit = false;
+                    colItem.OptionsColumn.AllowEdit = false;
+                    colCharge.OptionsColumn.AllowEdit = false;
                 }
 
                 SetData();

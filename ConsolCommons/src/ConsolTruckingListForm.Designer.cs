@@ -54,9 +54,9 @@ namespace ConsolCommons
             this.bandEndEst = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
             this.colEndEstDate = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.colEndEstTime = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.bandPickEst = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.colPickEstDate = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.colPickEstTime = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.bandPickReal = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colPickRealDate = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPickRealTime = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.bandPCS = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
             this.colPCS = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.bandKGS = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
@@ -236,7 +236,7 @@ namespace ConsolCommons
             this.bandCustomer,
             this.bandPlace,
             this.bandEndEst,
-            this.bandPickEst,
+            this.bandPickReal,
             this.bandPCS,
             this.bandKGS,
             this.bandCar});
@@ -250,8 +250,8 @@ namespace ConsolCommons
             this.colPlaceDistrictGroup2,
             this.colEndEstDate,
             this.colEndEstTime,
-            this.colPickEstDate,
-            this.colPickEstTime,
+            this.colPickRealDate,
+            this.colPickRealTime,
             this.colPCS,
             this.colKGS,
             this.colCarno,
@@ -453,44 +453,44 @@ namespace ConsolCommons
             this.colEndEstTime.Visible = true;
             this.colEndEstTime.Width = 44;
             // 
-            // bandPickEst
+            // bandPickReal
             // 
-            this.bandPickEst.AppearanceHeader.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.bandPickEst.AppearanceHeader.Options.UseFont = true;
-            this.bandPickEst.AppearanceHeader.Options.UseTextOptions = true;
-            this.bandPickEst.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.bandPickEst.Caption = "픽업시간";
-            this.bandPickEst.Columns.Add(this.colPickEstDate);
-            this.bandPickEst.Columns.Add(this.colPickEstTime);
-            this.bandPickEst.Name = "bandPickEst";
-            this.bandPickEst.VisibleIndex = 6;
-            this.bandPickEst.Width = 87;
+            this.bandPickReal.AppearanceHeader.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bandPickReal.AppearanceHeader.Options.UseFont = true;
+            this.bandPickReal.AppearanceHeader.Options.UseTextOptions = true;
+            this.bandPickReal.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.bandPickReal.Caption = "픽업시간";
+            this.bandPickReal.Columns.Add(this.colPickRealDate);
+            this.bandPickReal.Columns.Add(this.colPickRealTime);
+            this.bandPickReal.Name = "bandPickReal";
+            this.bandPickReal.VisibleIndex = 6;
+            this.bandPickReal.Width = 87;
             // 
-            // colPickEstDate
+            // colPickRealDate
             // 
-            this.colPickEstDate.AppearanceCell.Options.UseTextOptions = true;
-            this.colPickEstDate.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.colPickEstDate.AppearanceHeader.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.colPickEstDate.AppearanceHeader.Options.UseFont = true;
-            this.colPickEstDate.Caption = " ";
-            this.colPickEstDate.FieldName = "consol_trucking_pickuprealdate";
-            this.colPickEstDate.Name = "colPickEstDate";
-            this.colPickEstDate.OptionsColumn.AllowEdit = false;
-            this.colPickEstDate.Visible = true;
-            this.colPickEstDate.Width = 43;
+            this.colPickRealDate.AppearanceCell.Options.UseTextOptions = true;
+            this.colPickRealDate.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPickRealDate.AppearanceHeader.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.colPickRealDate.AppearanceHeader.Options.UseFont = true;
+            this.colPickRealDate.Caption = " ";
+            this.colPickRealDate.FieldName = "consol_trucking_pickuprealdate";
+            this.colPickRealDate.Name = "colPickRealDate";
+            this.colPickRealDate.OptionsColumn.AllowEdit = false;
+            this.colPickRealDate.Visible = true;
+            this.colPickRealDate.Width = 43;
             // 
-            // colPickEstTime
+            // colPickRealTime
             // 
-            this.colPickEstTime.AppearanceCell.Options.UseTextOptions = true;
-            this.colPickEstTime.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.colPickEstTime.AppearanceHeader.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.colPickEstTime.AppearanceHeader.Options.UseFont = true;
-            this.colPickEstTime.Caption = " ";
-            this.colPickEstTime.FieldName = "consol_trucking_pickuprealtime";
-            this.colPickEstTime.Name = "colPickEstTime";
-            this.colPickEstTime.OptionsColumn.AllowEdit = false;
-            this.colPickEstTime.Visible = true;
-            this.colPickEstTime.Width = 44;
+            this.colPickRealTime.AppearanceCell.Options.UseTextOptions = true;
+            this.colPickRealTime.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPickRealTime.AppearanceHeader.Font = new System.Drawing.Font("맑은 고딕", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.colPickRealTime.AppearanceHeader.Options.UseFont = true;
+            this.colPickRealTime.Caption = " ";
+            this.colPickRealTime.FieldName = "consol_trucking_pickuprealtime";
+            this.colPickRealTime.Name = "colPickRealTime";
+            this.colPickRealTime.OptionsColumn.AllowEdit = false;
+            this.colPickRealTime.Visible = true;
+            this.colPickRealTime.Width = 44;
             // 
             // bandPCS
             // 
@@ -829,9 +829,9 @@ namespace ConsolCommons
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand bandEndEst;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colEndEstDate;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colEndEstTime;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand bandPickEst;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPickEstDate;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPickEstTime;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand bandPickReal;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPickRealDate;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPickRealTime;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand bandPCS;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPCS;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand bandKGS;

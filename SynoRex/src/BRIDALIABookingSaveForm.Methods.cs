@@ -242,7 +242,7 @@ namespace SynoRex
                     // When editing, the booking's own stored sub-agent and HAWB pair is skipped,
                     // so it does not count as a duplicate of itself. The quote-escaped text is
                     // compared here, so a HAWB that contains a quote is always looked up.
-                    if (!(BookingNonMode && (BookingData.consol_booking_fkey_subagent == SubagentPkey && BookingData.consol_booking_hawbno == this.txtHawbno.Text.Replace("'", "''"))))
+                    if (!(BookingMode && (BookingData.consol_booking_fkey_subagent == SubagentPkey && BookingData.consol_booking_hawbno == this.txtHawbno.Text.Replace("'", "''"))))
                     {
                         // A HAWB number must be unique within a sub-agent, not across all
                         // sub-agents.
@@ -476,7 +476,7 @@ namespace SynoRex
         
         /// <summary>
         /// Field checks are not part of this method and are expected to pass before it is called.
-        /// GetData copies the controls into BookingData, and then BookingNonMode decides whether
+        /// GetData copies the controls into BookingData, and then BookingMode decides whether
         /// the row is inserted or updated. The affected-row count is not checked.
         /// </summary>
         private void SaveData()
@@ -487,7 +487,7 @@ namespace SynoRex
             {
                 GetData();
 
-                if (!BookingNonMode)
+                if (!BookingMode)
                     intRowAffected = BookingHandle.consol_booking_tbl_Insert(this.BookingData);
                 else
                     intRowAffected = BookingHandle.consol_booking_tbl_Update(this.BookingData);
@@ -640,7 +640,7 @@ namespace SynoRex
         #region DataCompare
 
         /// <summary>
-        /// Used only when editing (BookingNonMode). It reloads the row and compares every tracked
+        /// Used only when editing (BookingMode). It reloads the row and compares every tracked
         /// column with the copy loaded into the form. If the row is gone, the form closes. If a
         /// column differs, the user decides whether to overwrite. Returns false whenever the form
         /// has been closed.
@@ -651,7 +651,7 @@ namespace SynoRex
 
             try
             {
-                if (this.BookingNonMode)
+                if (this.BookingMode)
                 {
                     string strWhere = string.Format("WHERE consol_booking_pkey = {0} ", this.BookingData.consol_booking_pkey);
 

@@ -112,7 +112,7 @@ namespace SynoRex
                 if (iData1 != null)
                 {
                     BookingData = iData1;
-                    BookingNonMode = true;
+                    BookingMode = true;
                 }
                 else
                     BookingData = new consolBooking();
@@ -127,7 +127,7 @@ namespace SynoRex
             { MessageBox.Show(ex.Message); }
         }
 
-        private bool BookingNonMode = false;
+        private bool BookingMode = false;
         private IBooking BookingData = null;
         private IAgentstaff AgentstaffData = null;
         private int AgentPkey = 0;

@@ -69,7 +69,7 @@ namespace SynoRex
 
                 btnSend.Click += new EventHandler(btnSend_Click);
                 btnClose.Click += new EventHandler(btnClose_Click);
-                this.Load += new EventHandler(CAAHawbAddForm_Load);
+                this.Load += new EventHandler(BRIDALIAHawbAddForm_Load);
             }
             catch (Exception ex)
             {
@@ -79,13 +79,13 @@ namespace SynoRex
 
         #endregion
 
-        #region CAAHawbAddForm_Load - BRIDALIAHawbAddForm() //
+        #region BRIDALIAHawbAddForm_Load - BRIDALIAHawbAddForm() //
 
         /// <summary>
         /// Load runs after the constructor has stored both data objects, so the form can be filled
         /// from them here.
         /// </summary>
-        private void CAAHawbAddForm_Load(object sender, EventArgs e)
+        private void BRIDALIAHawbAddForm_Load(object sender, EventArgs e)
         {
             try
             {

@@ -43,7 +43,7 @@ namespace SynoRex
                 btnPrint.Click += new EventHandler(btnPrint_Click);
                 btnClose.Click += new EventHandler(btnClose_Click);
                 
-                this.Load += new EventHandler(BRIDALIAHawbSaveForm_Load);
+                this.Load += new EventHandler(BRIDALIAHawbViewForm_Load);
             }
             catch (Exception Ex)
             {
@@ -55,7 +55,7 @@ namespace SynoRex
         /// The handler name differs from the form's name, but it is wired to this form's Load
         /// event. It only reports failures from LoadValidation.
         /// </summary>
-        private void BRIDALIAHawbSaveForm_Load(object sender, EventArgs e)
+        private void BRIDALIAHawbViewForm_Load(object sender, EventArgs e)
         {
             try
             {

@@ -57,7 +57,7 @@ namespace SynoRex
                 // Load fires when the form is first shown, after the constructor has stored
                 // BookingData and MawbData. The handlers that fill the screen depend on that
                 // order.
-                this.Load += new EventHandler(this.BRIDALIAMawbSaveForm_Load);
+                this.Load += new EventHandler(this.BRIDALIAMawbAddForm_Load);
             }
             catch (Exception ex)
             {
@@ -65,7 +65,7 @@ namespace SynoRex
             }
         }
 
-        private void BRIDALIAMawbSaveForm_Load(object sender, EventArgs e)
+        private void BRIDALIAMawbAddForm_Load(object sender, EventArgs e)
         {
             try
             {

@@ -60,7 +60,7 @@ namespace SynoRex
                 btnPrint.Click += new EventHandler(btnPrint_Click);
                 btnClose.Click += new EventHandler(btnClose_Click);
 
-                this.Load += new EventHandler(CAAHawbPrintForm_Load);
+                this.Load += new EventHandler(BRIDALIAMawbPrintForm_Load);
             }
             catch (Exception ex)
             {
@@ -71,7 +71,7 @@ namespace SynoRex
         /// <summary>
         /// 폼로드시 이벤트
         /// </summary>
-        private void CAAHawbPrintForm_Load(object sender, EventArgs e)
+        private void BRIDALIAMawbPrintForm_Load(object sender, EventArgs e)
         {
             try
             {

@@ -65,7 +65,7 @@ namespace SynoRex {
                 btnOccarrier.Click += new EventHandler(btnOccarrier_Click);
                 btnPrint.Click += new EventHandler(btnPrint_Click);
                 btnClose.Click += new EventHandler(btnClose_Click);
-                this.Load += new EventHandler(CAAHawbSaveForm_Load);
+                this.Load += new EventHandler(BRIDALIAMawbViewForm_Load);
             }
             catch (Exception ex)
             {
@@ -74,7 +74,7 @@ namespace SynoRex {
         }
 
         #region Form Event
-        void CAAHawbSaveForm_Load(object sender, EventArgs e)
+        void BRIDALIAMawbViewForm_Load(object sender, EventArgs e)
         {
             try
             {
