@@ -214,10 +214,10 @@ namespace ConsolCommons
                 if (!String.IsNullOrEmpty(DimensionReturnSize))
                 {
                     string[] strchart = DimensionReturnSize.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-                    char[] chartab = { ' ' };
+                    char[] charSpace = { ' ' };
                     for (int i = 0; i < strchart.Length; i++)
                     {
-                        string[] strspace = strchart[i].Split(chartab, StringSplitOptions.RemoveEmptyEntries);
+                        string[] strspace = strchart[i].Split(charSpace, StringSplitOptions.RemoveEmptyEntries);
                         // A line such as "100 * 50 * 40 * 2 / 6000 = 66.667" splits into 11
                         // tokens: length, width, height and pieces sit at 0, 2, 4 and 6, and the
                         // volume at 10. Lines with any other token count are skipped.
@@ -227,13 +227,13 @@ namespace ConsolCommons
                             // in the same format that ToString wrote in SaveData.
                             decimal length = Convert.ToDecimal(strspace[0]);
                             decimal wide = Convert.ToDecimal(strspace[2]);
-                            decimal heigh = Convert.ToDecimal(strspace[4]);
+                            decimal height = Convert.ToDecimal(strspace[4]);
                             decimal pcs = Convert.ToDecimal(strspace[6]);
                             // The stored volume is taken as written, not recalculated, until the
                             // row is recalculated by a focus change or a save.
                             decimal volume = Convert.ToDecimal(strspace[10]);
 
-                            DSDimension._consol_dimension_tbl.Addconsol_dimension_tblRow(length, wide, heigh, pcs, volume);
+                            DSDimension._consol_dimension_tbl.Addconsol_dimension_tblRow(length, wide, height, pcs, volume);
                         }
                     }
                 }

@@ -311,20 +311,20 @@ namespace SynoRex
 
                     for (int i = 0; i < Splitter.Length; i++)
                     {
-                        string[] Worder = Splitter[i].Split(Word, StringSplitOptions.RemoveEmptyEntries);
+                        string[] Words = Splitter[i].Split(Word, StringSplitOptions.RemoveEmptyEntries);
 
                         // Only lines that split into exactly 11 space-separated tokens are kept;
                         // any other line is dropped without notice, so the result can be shorter
                         // than the input or empty.
-                        if (Worder.Length == 11)
+                        if (Words.Length == 11)
                         {
                             // Tokens 0, 2, 4 and 6 are joined with " * ", skipping the tokens in
                             // between, and each kept line ends with a new line.
                             strResult = strResult + 
-                                Worder[0] + " * " +
-                                Worder[2] + " * " +
-                                Worder[4] + " * " +
-                                Worder[6] + Environment.NewLine;
+                                Words[0] + " * " +
+                                Words[2] + " * " +
+                                Words[4] + " * " +
+                                Words[6] + Environment.NewLine;
                         }
                     }                    
                 }
