@@ -542,11 +542,11 @@ namespace ConsolCommons
 
                 // The same rule applies to the serial. An empty serial is not looked up here,
                 // because only role "A" is required to enter one.
-                if (ConsolMode == false || (ConsolMode == true && ConsolData.consol_consol_serial != txtSerial.Text))
+                if (!string.IsNullOrEmpty(txtSerial.Text) && (ConsolMode == false || (ConsolMode == true && ConsolData.consol_consol_serial != txtSerial.Text)))
                 {
                     strWhere = string.Format("WHERE consol_consol_serial = N'{0}' ", txtSerial.Text.Replace("'", "''"));
 
-                    ConsolDataTypes.IConsol iSelect = string.IsNullOrEmpty(txtSerial.Text) ? null : ConsolHandle.SelectOneData(strWhere);
+                    ConsolDataTypes.IConsol iSelect = ConsolHandle.SelectOneData(strWhere);
 
                     if (iSelect != null)
                     {
