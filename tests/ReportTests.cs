@@ -56,6 +56,7 @@ namespace Tests
         {
             IBooking booking = Booking("AGENT");
             IHawb hawb = Hawb(booking);
+            hawb.consol_hawb_ratecharge = "AS AGREED";
             var report = new ConsolBlReportForm(new PrintingSystem());
             report.SetData("H", null, hawb, booking, true);
 
@@ -68,6 +69,7 @@ namespace Tests
             Assert.Equal("5,250.00 5,350.00 50.00", Label(report, "wcpp1") + " " + Label(report, "totalpp1") + " " + Label(report, "totalcc1"));
             Assert.Equal("FSC 100\n", Label(report, "othercharges1"));
             Assert.EndsWith("\"FREIGHT PREPAID\"", Label(report, "desc1"));
+            Assert.Equal("AS AGREED", Label(report, "ratecharge1"));
         }
 
         [Fact]

@@ -287,17 +287,19 @@ namespace ConsolCommons
                     {
                         if (HawbData.consol_hawb_ratecharge != "MIN")
                         {
+                            bool check = false;
                             decimal decConvertValue = 0;
                             try
                             {
-                                // Unlike the master path, a rate that fails to parse is printed as
-                                // 0 in the rate box ("0.00", or an empty string under KRW with
-                                // "#,#"), not as its raw text.
+                                // A rate that fails to parse keeps its raw text, as the total does.
                                 decConvertValue = Convert.ToDecimal(HawbData.consol_hawb_ratecharge.Replace(",", ""));
                             }
-                            catch (Exception ex) { ex = null; }
-                            if (HawbData.consol_hawb_currency != "KRW") HawbData.consol_hawb_ratecharge = decConvertValue.ToString("#,#0.00");
-                            else HawbData.consol_hawb_ratecharge = decConvertValue.ToString("#,#");
+                            catch (Exception ex) { check = true; }
+                            if (!check)
+                            {
+                                if (HawbData.consol_hawb_currency != "KRW") HawbData.consol_hawb_ratecharge = decConvertValue.ToString("#,#0.00");
+                                else HawbData.consol_hawb_ratecharge = decConvertValue.ToString("#,#");
+                            }
                         }
                     }
                     if (!string.IsNullOrEmpty(HawbData.consol_hawb_total))
