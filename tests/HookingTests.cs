@@ -3,6 +3,7 @@ using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Threading.Tasks;
 using BelteTra;
 using Xunit;
 using ZenneTec.Hooking;
@@ -77,6 +78,10 @@ namespace Tests
             Assert.Equal("동일한 프로그램이 2개 이상 실행 중입니다.", msg);
             Assert.True(cap.findApp("ACME Air Waybill", Mapping, 0, ref msg), msg);
             Assert.Equal(new IntPtr(1000), cap.SelectedHandle);
+            // The House AWB form now lies in the second instance, not in the one selected before.
+            Desktop("1002|1001|", "1002|4001|", "# Other windows", "4000|0|TApplicationFrame|ACME Air Waybill|0,0,800,600|0|||\n4001|4000|MDIClient||4,44,796,596|0|||");
+            Assert.True(cap.findApp("ACME Air Waybill", Mapping, 0, ref msg), msg);
+            Assert.Equal(new IntPtr(4000), cap.SelectedHandle);
         }
 
         [Fact]
@@ -108,6 +113,8 @@ namespace Tests
             cd.Consignee1 = arr;
             cd.captureConsignee1 = true;
             cd.Consignee1SelectIndex = 0;
+            // A field ticked with no candidate chosen is left unbound.
+            cd.capturePortDelivery = true;
             cap.makeHookingData(cd, false);
             string xml = cap.makeHookingXml();
 
@@ -121,6 +128,21 @@ namespace Tests
             cap = Imported(xml);
             Assert.Equal("KOREA TRADING CO", cap.ImportedData["Shipper1"]);
             Assert.Equal("TOKYO IMPORT INC", cap.ImportedData["Consignee1"]);
+        }
+
+        [Fact]
+        public async Task ImportDataListsEachMatchingWindowOnce()
+        {
+            // A tool bar follows the MDI client, and the first check box is found by class, which
+            // all three check boxes have.
+            Desktop("# Other windows", "1020|1000|TPanel||0,0,800,40|0|||");
+            Capture cap = Found();
+            string msg = "";
+            Task<bool> import = Task.Run(() => cap.ImportData(Mapping.Replace("find=\"rect\" field=\"FreightTermsPP\" Item=\"1\"", "find=\"class\" field=\"FreightTermsPP\" Item=\"1\""), ref msg));
+            Assert.Same(import, await Task.WhenAny(import, Task.Delay(10000)));
+            Assert.True(await import, msg);
+            Assert.Equal(new[] { "FreightTermsPP1" }, cap.DuplicatedList.Keys.Cast<string>());
+            Assert.Equal(new long[] { 1006, 1007, 1012 }, ((ArrayList)cap.DuplicatedList["FreightTermsPP1"]).Cast<WinInfo>().Select(w => w.Handle));
         }
 
         [Fact]
@@ -148,10 +170,17 @@ namespace Tests
             Assert.Equal(2, ((ArrayList)cap.DuplicatedList["Shipper1"]).Count);
             Assert.False(cap.ImportedData.ContainsKey("Shipper1"));
             Assert.Equal("SEOUL KOREA", cap.ImportedData["Shipper2"]);
+
+            // A second House AWB form holds an edit with the same place and index as Shipper1.
+            Desktop("# Other windows", "1040|1001|TfrmHouse|House AWB|8,48,792,592|0|House AWB||\n1041|1040|TEdit||108,68,408,88|101|OSAKA SHIPPER||");
+            cap = Found();
+            Assert.False(cap.ImportData2(Mapping.Replace("find=\"rect\" field=\"Shipper\" Item=\"1\"", "find=\"idx\" field=\"Shipper\" Item=\"1\""), ref msg));
+            Assert.Equal(new[] { "Shipper1" }, cap.DuplicatedList.Keys.Cast<string>());
+            Assert.False(cap.ImportedData.ContainsKey("Shipper1"));
         }
 
         [Fact]
-        public void ImportData2ReadsTheFieldsUnderEachTopLevelWindow()
+        public async Task ImportData2ReadsTheFieldsUnderEachTopLevelWindow()
         {
             // A tool bar beside the MDI client holds the booking number.
             Desktop("# Other windows", "1020|1000|TPanel||0,0,800,40|0|||\n1021|1020|TEdit||10,10,110,30|120|BK-001||");
@@ -161,6 +190,17 @@ namespace Tests
             Assert.Equal(11, cap.ImportedData.Count);
             Assert.Equal("BK-001", cap.ImportedData["BookingNo1"]);
             Assert.Equal("KOREA TRADING CO", cap.ImportedData["Shipper1"]);
+
+            // The booking number edit lies right under the frame, and its entry is a top-level one.
+            Desktop("# Other windows", "1022|1000|TEdit||10,10,110,30|120|BK-001||");
+            mapping = Mapping.Replace("  </Root-1>", "  </Root-1>\n  <Root-2 text=\"\" class=\"TEdit\" rect=\"10,10,100,20\" level=\"1\" capture=\"true\" find=\"rect\" field=\"BookingNo\" Item=\"1\"/>");
+            cap = Imported(mapping);
+            Assert.Equal("BK-001", cap.ImportedData["BookingNo1"]);
+            string msg = "";
+            Task<bool> export = Task.Run(() => cap.ExportData2(mapping, new Hashtable { { "BookingNo1", "BK-002" } }, ref msg));
+            Assert.Same(export, await Task.WhenAny(export, Task.Delay(10000)));
+            Assert.True(await export, msg);
+            Assert.Equal("BK-002", Text(1022));
         }
 
         [Fact]

@@ -566,9 +566,9 @@ namespace ZenneTec.Hooking
 					// 실재 실행중인 캡션과 임포트된 파일의 데이타와 동일한지 비교한다.
 					for (int j = 0; j < arrHWND.Count; j++)
 					{
-						// Each candidate's tree replaces selAppInfo before the trial import, so
-						// ImportData2 searches that candidate. Every trial resets the import
-						// result tables.
+						// Each candidate's tree replaces selAppInfo, and its full-tree XML docTree,
+						// before the trial import, so ImportData2 searches that candidate. Every
+						// trial resets the import result tables.
 						HandleRef hr = new HandleRef (this, (IntPtr)arrHWND[j]);
 						nodeSelApp.Nodes.Clear();
 						
@@ -582,6 +582,8 @@ namespace ZenneTec.Hooking
 
 						// 임포트된 전체파일에 대하여 조사
 						this.selAppInfo = wi;
+						docTree = new XmlDocument();
+						docTree.LoadXml(makeFullTreeXml());
 
 						string msgSub = "";
 						bool bSub = this.ImportData2(xml, ref msgSub);
@@ -834,6 +836,7 @@ namespace ZenneTec.Hooking
 				for ( int i = 0; i < arrWin.Count; i++)
 				{
 					WinInfo wiApp = (WinInfo)arrWin[i];
+					bool bTmp = false;
 
 					if (wifind.Level == iLevel)
 					{
@@ -841,12 +844,13 @@ namespace ZenneTec.Hooking
 						{
 							result = wiApp.TextValue;
 							b = true;
+							bTmp = true;
 						}
 
 						if (!wiApp.IsCapture)
-							wiApp.IsCapture = b;
+							wiApp.IsCapture = bTmp;
 
-						if (b)
+						if (bTmp)
 						{
 							arrChildCapture.Add(wiApp);
 
@@ -1100,7 +1104,9 @@ namespace ZenneTec.Hooking
 									strKey = strKey + wifind.CaptureItem.ToString();
 								}
 
-								if (this.htDupList.ContainsKey(strKey))
+								// arrChild, stored at the second match, already holds each later match.
+								if (htDupList[strKey] == arrChild) { }
+								else if (this.htDupList.ContainsKey(strKey))
 								{
 									ArrayList arrDup = (ArrayList)htDupList[strKey];
 									
@@ -1191,8 +1197,8 @@ namespace ZenneTec.Hooking
 				XmlNodeList nodes = this.docTree.SelectNodes(strQuery);
 				
 				// Exactly one node binds the window. When several nodes match, a window is bound
-				// only if the entry finds by "idx" and a node carries the same idx. Otherwise the
-				// result is false.
+				// only if the entry finds by "idx" and exactly one node carries the same idx.
+				// Otherwise the result is false.
 				if (nodes.Count == 1)
 				{
 					XmlNode node = nodes[0];
@@ -1254,6 +1260,7 @@ namespace ZenneTec.Hooking
 									setCaptureTrue(wifind);
 
 									b = true;
+									bConfirm = true;
 								}
 								else
 								{
@@ -1969,7 +1976,9 @@ namespace ZenneTec.Hooking
 									strKey = strKey + wifind.CaptureItem.ToString();
 								}
 
-								if (this.htDupList.ContainsKey(strKey))
+								// arrChild, stored at the second match, already holds each later match.
+								if (htDupList[strKey] == arrChild) { }
+								else if (this.htDupList.ContainsKey(strKey))
 								{
 									ArrayList arrDup = (ArrayList)htDupList[strKey];
 									
@@ -2458,9 +2467,11 @@ namespace ZenneTec.Hooking
 					}
 				}
 
-				// A hooked top-level element ends the scan at once.
-				if (wi2.IsHooking)
+				// A hooked top-level element whose key is not imported yet ends the scan at once.
+				if (wi2.IsHooking && !htImportTree.ContainsKey(wi2.CaptureField + wi2.CaptureItem.ToString()))
 				{
+					key = wi2.CaptureField + wi2.CaptureItem.ToString();
+					arr.Add(wi2);
 					b = true;
 					break;
 				}
@@ -4985,7 +4996,7 @@ namespace ZenneTec.Hooking
 					b = FindHook(wi.Handle, ref arr, "PortOfLoadingCode", 1, wi.CaptureFind);
 				}
 			}
-			if (dummyCap.capturePortDelivery)
+			if (dummyCap.capturePortDelivery && dummyCap.PortOfDeliverySelectIndex > -1)
 			{
 				wi = (WinInfo)dummyCap.PortOfDelivery[dummyCap.PortOfDeliverySelectIndex];
 				b = FindHook(wi.Handle, ref arr, "PortOfDelivery", 1, wi.CaptureFind);
@@ -4998,7 +5009,7 @@ namespace ZenneTec.Hooking
 					b = FindHook(wi.Handle, ref arr, "PortOfDeliveryCode", 1, wi.CaptureFind);
 				}
 			}
-			if (dummyCap.capturePlaceReceipt)
+			if (dummyCap.capturePlaceReceipt && dummyCap.PlaceOfReceiptSelectIndex > -1)
 			{
 				wi = (WinInfo)dummyCap.PlaceOfReceipt[dummyCap.PlaceOfReceiptSelectIndex];
 				b = FindHook(wi.Handle, ref arr, "PlaceOfReceipt", 1, wi.CaptureFind);
@@ -5011,7 +5022,7 @@ namespace ZenneTec.Hooking
 					b = FindHook(wi.Handle, ref arr, "PlaceOfReceiptCode", 1, wi.CaptureFind);
 				}
 			}
-			if (dummyCap.capturePortDischarge)
+			if (dummyCap.capturePortDischarge && dummyCap.PortOfDischargeSelectIndex > -1)
 			{
 				wi = (WinInfo)dummyCap.PortOfDischarge[dummyCap.PortOfDischargeSelectIndex];
 				b = FindHook(wi.Handle, ref arr, "PortOfDischarge", 1, wi.CaptureFind);
@@ -5175,17 +5186,17 @@ namespace ZenneTec.Hooking
 			// An exception inside this block skips the remaining fields of the block only.
 			try
 			{
-				if (dummyCap.captureHandlingInfo1)
+				if (dummyCap.captureHandlingInfo1 && dummyCap.HandlingInfo1SelectIndex > -1)
 				{
 					wi = (WinInfo)dummyCap.HandlingInfo1[dummyCap.HandlingInfo1SelectIndex];
 					b = FindHook(wi.Handle, ref arr, "HandlingInformation", 1, wi.CaptureFind);
 				}
-				if (dummyCap.captureHandlingInfo2)
+				if (dummyCap.captureHandlingInfo2 && dummyCap.HandlingInfo2SelectIndex > -1)
 				{
 					wi = (WinInfo)dummyCap.HandlingInfo2[dummyCap.HandlingInfo2SelectIndex];
 					b = FindHook(wi.Handle, ref arr, "HandlingInformation", 2, wi.CaptureFind);
 				}
-				if (dummyCap.captureHandlingInfo3)
+				if (dummyCap.captureHandlingInfo3 && dummyCap.HandlingInfo3SelectIndex > -1)
 				{
 					wi = (WinInfo)dummyCap.HandlingInfo3[dummyCap.HandlingInfo3SelectIndex];
 					b = FindHook(wi.Handle, ref arr, "HandlingInformation", 3, wi.CaptureFind);
@@ -5195,32 +5206,32 @@ namespace ZenneTec.Hooking
 
 			try
 			{
-				if (dummyCap.captureDVCarriage)
+				if (dummyCap.captureDVCarriage && dummyCap.DVCarriageSelectIndex > -1)
 				{
 					wi = (WinInfo)dummyCap.DVCarriage[dummyCap.DVCarriageSelectIndex];
 					b = FindHook(wi.Handle, ref arr, "DVCarriage", 1, wi.CaptureFind);
 				}
-				if (dummyCap.captureDVCustoms)
+				if (dummyCap.captureDVCustoms && dummyCap.DVCustomsSelectIndex > -1)
 				{
 					wi = (WinInfo)dummyCap.DVCustoms[dummyCap.DVCustomsSelectIndex];
 					b = FindHook(wi.Handle, ref arr, "DVCustoms", 1, wi.CaptureFind);
 				}
-				if (dummyCap.captureAmtOfInsu)
+				if (dummyCap.captureAmtOfInsu && dummyCap.AmtOfInsuSelectIndex > -1)
 				{
 					wi = (WinInfo)dummyCap.AmtOfInsu[dummyCap.AmtOfInsuSelectIndex];
 					b = FindHook(wi.Handle, ref arr, "AmountOfInsurance", 1, wi.CaptureFind);
 				}
-				if (dummyCap.captureCurrency)
+				if (dummyCap.captureCurrency && dummyCap.CurrencySelectIndex > -1)
 				{
 					wi = (WinInfo)dummyCap.Currency[dummyCap.CurrencySelectIndex];
 					b = FindHook(wi.Handle, ref arr, "Currency", 1, wi.CaptureFind);
 				}
-				if (dummyCap.captureRateClass)
+				if (dummyCap.captureRateClass && dummyCap.RateClassSelectIndex > -1)
 				{
 					wi = (WinInfo)dummyCap.RateClass[dummyCap.RateClassSelectIndex];
 					b = FindHook(wi.Handle, ref arr, "RateClass", 1, wi.CaptureFind);
 				}
-				if (dummyCap.captureSignature)
+				if (dummyCap.captureSignature && dummyCap.SignatureSelectIndex > -1)
 				{
 					wi = (WinInfo)dummyCap.Signature[dummyCap.SignatureSelectIndex];
 					b = FindHook(wi.Handle, ref arr, "Signature", 1, wi.CaptureFind);
