@@ -292,7 +292,10 @@ namespace Tests
             Desktop();
             Capture cap = Found();
             string msg = "";
-            Assert.True(cap.ExportData(Mapping, new Hashtable { { "Consignee1", "OSAKA TRADING" } }, ref msg), msg);
+            // The fields were read first, and the mapping's handles are from an earlier session.
+            string mapping = Mapping.Replace("hwnd=\"1005\"", "hwnd=\"9005\"");
+            Assert.True(cap.ImportData(mapping, ref msg), msg);
+            Assert.True(cap.ExportData(mapping, new Hashtable { { "Consignee1", "OSAKA TRADING" } }, ref msg), msg);
             Assert.Equal("OSAKA TRADING", Text(1005));
             // Fields without a value are left alone.
             Assert.Equal("KOREA TRADING CO", Text(1003));

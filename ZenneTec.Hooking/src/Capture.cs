@@ -1031,7 +1031,7 @@ namespace ZenneTec.Hooking
 							{
 								// A window already bound in this run, listed in htImportHWND, is
 								// not bound again.
-								if (!wiApp2.IsHooking && !htImportHWND.ContainsKey(wiApp2.Handle))
+								if (!htImportHWND.ContainsKey(wiApp2.Handle))
 								{
 									htImportHWND.Add(wiApp2.Handle, wiApp2);
 
@@ -4527,6 +4527,7 @@ namespace ZenneTec.Hooking
 			
 			try
 			{
+				htImportHWND = new Hashtable();
 				WinInfo wiImport = new WinInfo();
 				this.loadHookingXml(ref wiImport, xml);
 
